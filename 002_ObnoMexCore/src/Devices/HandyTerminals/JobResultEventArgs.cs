@@ -1,0 +1,10 @@
+namespace ObnoMex.Core.Devices.HandyTerminals
+{
+    /// <summary>
+    /// JobResultEventArgs
+    /// </summary>
+    internal class JobResultEventArgs
+    {
+
+    }
+}
