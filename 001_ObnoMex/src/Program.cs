@@ -54,7 +54,7 @@ namespace ObnoMex
 
                     progressMonitorForm.Close();
 
-                    PELNONIAEnvironment environment = buildEnvironmentTask.Environment;
+                    CBEEEnvironment environment = buildEnvironmentTask.Environment;
 
                     if (environment.ApplicationPreference != null)
                     {
@@ -75,7 +75,7 @@ namespace ObnoMex
                 }
                 catch (Exception e)
                 { 
-                    PELNONIAMessageBox.ShowError(Messages.Message00098 + Environment.NewLine + "[" + e.Message + "]", null);
+                    CBEEMessageBox.ShowError(Messages.Message00098 + Environment.NewLine + "[" + e.Message + "]", null);
                 }
             }
 

@@ -7,6 +7,7 @@ using ObnoMex.Core.Resources;
 using ObnoMex.Core.Plugins;
 using ObnoMex.Core.CBViewService;
 using ObnoMex.Core.Environment;
+using ObnoMex.Core.Forms;
 
 namespace ObnoMex.Core
 {
@@ -19,10 +20,10 @@ namespace ObnoMex.Core
         public InventoryResultRecord[] InventoryResultRecords { get; set; }
         public string ErrorMessage { get; set; }
 
-        protected PELNONIAEnvironment Environment { get; set; }
+        protected CBEEEnvironment Environment { get; set; }
         protected string InventoryResultFilePath { get; set; }
 
-        public ProcessInventoryResultFileTask(PELNONIAEnvironment environment, string inventoryResultFilePath)
+        public ProcessInventoryResultFileTask(CBEEEnvironment environment, string inventoryResultFilePath)
         {
             this.InventoryResultRecords = new InventoryResultRecord[] { };
             this.Environment = environment;
@@ -46,7 +47,7 @@ namespace ObnoMex.Core
                     InventoryResultRecord record = InventoryResultRecord.ParseLine(line, itemCategory.itemCategoryDefinition);
                     if (record == null)
                     {
-                        I18n.PELNONIAMessageBox.ShowError(I18n.Messages.Message00084 + InventoryResultFilePath);
+                        I18n.CBEEMessageBox.ShowError(I18n.Messages.Message00084 + InventoryResultFilePath);
                         return new InventoryResultRecord[] { };
                     }
                     records.Add(record);
@@ -78,7 +79,7 @@ namespace ObnoMex.Core
 
     public class ReceiveInventoryResultFileTask : ProcessInventoryResultFileTask
     {
-        public ReceiveInventoryResultFileTask(PELNONIAEnvironment environment, string receiveFilePath)
+        public ReceiveInventoryResultFileTask(CBEEEnvironment environment, string receiveFilePath)
             : base(environment, receiveFilePath)
         {
         }

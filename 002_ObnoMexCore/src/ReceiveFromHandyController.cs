@@ -9,6 +9,7 @@ using ObnoMex.Core.Environment;
 using ObnoMex.Core.I18n;
 using ObnoMex.Core.Devices.HandyTerminals;
 using ObnoMex.Core.Services;
+using ObnoMex.Core.Forms;
 
 namespace ObnoMex.Core
 {
@@ -18,10 +19,10 @@ namespace ObnoMex.Core
     /// </summary>
     public class ReceiveFromHandyController
     {
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
         private List<InventoryResultRecord> inventoryResultRecords = new List<InventoryResultRecord>();
 
-        public ReceiveFromHandyController(PELNONIAEnvironment environment)
+        public ReceiveFromHandyController(CBEEEnvironment environment)
         {
             this.environment = environment;
         }
@@ -41,7 +42,7 @@ namespace ObnoMex.Core
             string result = environment.GetSelectedHandyTerminal().ReceiveFromDevice(receiveFilePath);
             if (!string.IsNullOrEmpty(result))
             {
-                PELNONIAMessageBox.ShowError(result);
+                CBEEMessageBox.ShowError(result);
                 return string.Empty;
             }
             return receiveFilePath;
@@ -76,7 +77,7 @@ namespace ObnoMex.Core
             columnNames.Add("読取日付"); // read日時フィールドに対応
             // Takes the first timestamp column of the view. If the view has none, dateColumn is
             // null and the next line throws.
-            var dateColumn = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBViewServiceTypeId.timestamp); // 読取日付フィールドをview次第に対応していく
+            var dateColumn = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBEEConstants.CBType.TIMESTAMP); // 読取日付フィールドをview次第に対応していく
             columnNames.Add(dateColumn.name); // 2回目以後の読取日付フィールドに対応
             columnNames.Add("読取端末ID");
             columnNames.Add("読取担当者");
@@ -123,11 +124,11 @@ namespace ObnoMex.Core
                 // Cleared only on success. The returned array is empty after success and holds
                 // everything still pending after failure, so the user can retry.
                 inventoryResultRecords.Clear();
-                PELNONIAMessageBox.ShowInformation(Messages.Message00037);
+                CBEEMessageBox.ShowInformation(Messages.Message00037);
             }
             else
             {
-                PELNONIAMessageBox.ShowError(Messages.Message00038);
+                CBEEMessageBox.ShowError(Messages.Message00038);
             }
 
             return inventoryResultRecords.ToArray();
@@ -160,7 +161,7 @@ namespace ObnoMex.Core
 
             // Throws if the view has no timestamp column, or if FindUsageColumn finds no column
             // for the configured id.
-            var column = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBViewServiceTypeId.timestamp);
+            var column = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBEEConstants.CBType.TIMESTAMP);
             data.Append(column.columnId);
             data.Append(",");
             var usageColumn = FindUsageColumn();

@@ -8,6 +8,7 @@ using ObnoMex.Core.Plugins;
 using ObnoMex.Core.Devices.HandyTerminals;
 using ObnoMex.Core.Environment;
 using ObnoMex.Core.Services;
+using ObnoMex.Core.Forms;
 
 namespace ObnoMex.Core
 {
@@ -19,10 +20,10 @@ namespace ObnoMex.Core
     {
         public string ErrorMessage { get; set; }
 
-        protected PELNONIAEnvironment Environment { get; set; }
+        protected CBEEEnvironment Environment { get; set; }
         protected HandyTerminal.SendToHandyTerminalDelegate SendToHandyTerminalDelegate { get; set; }
 
-        public SendToHandyTask(PELNONIAEnvironment environment, HandyTerminal.SendToHandyTerminalDelegate sendToHandyTermnalDelegate)
+        public SendToHandyTask(CBEEEnvironment environment, HandyTerminal.SendToHandyTerminalDelegate sendToHandyTermnalDelegate)
         {
             this.Environment = environment;
             this.SendToHandyTerminalDelegate = sendToHandyTermnalDelegate;

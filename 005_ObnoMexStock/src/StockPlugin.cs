@@ -27,7 +27,7 @@ namespace ObnoMex.Stock
         /// sending-added column list. It appends the column once and saves the whole list back as a
         /// JSON array. The Contains check stops repeated launches from adding duplicates.
         /// </summary>
-        public override PELNONIAEnvironment FilterEnvironment(PELNONIAEnvironment environment)
+        public override CBEEEnvironment FilterEnvironment(CBEEEnvironment environment)
         {
             StockPluginPreference preference = new StockPluginPreference(environment);
             if (!preference.IsEnabled())
@@ -52,7 +52,7 @@ namespace ObnoMex.Stock
         /// Only launches with the stock_data run type get the stock form. Any other run type
         /// returns null.
         /// </summary>
-        public override Form SelectLaunchForm(PELNONIAEnvironment environment)
+        public override Form SelectLaunchForm(CBEEEnvironment environment)
         {
             if (environment.CBLaunchFile.RunType == RUN_TYPE)
             {

@@ -4,6 +4,7 @@ using ObnoMex.Core.Forms;
 using ObnoMex.Core.I18n;
 using ObnoMex.Core.Plugins;
 using ObnoMex.Tool.Forms;
+using SendToHandyController = ObnoMex.Tool.Forms.SendToHandyController;
 
 namespace ObnoMex.Tool
 {
@@ -26,7 +27,7 @@ namespace ObnoMex.Tool
         /// Any run type other than the two known values does nothing. Null is always returned, so
         /// no form stays open after the transfer ends.
         /// </summary>
-        public override Form SelectLaunchForm(PELNONIAEnvironment environment)
+        public override Form SelectLaunchForm(CBEEEnvironment environment)
         {
             if (environment.CBLaunchFile.RunType == RUN_TYPE_SEND)
             {
@@ -50,7 +51,7 @@ namespace ObnoMex.Tool
         /// Runs the send task behind a progress monitor, then shows one message. An empty
         /// ErrorMessage is read as success.
         /// </summary>
-        protected void SendToHandy(PELNONIAEnvironment environment)
+        protected void SendToHandy(CBEEEnvironment environment)
         {
             // A blank form serves as the locking form for the progress monitor and is disposed of
             // when the run ends.
@@ -65,11 +66,11 @@ namespace ObnoMex.Tool
                 // only here and is never thrown.
                 if (string.IsNullOrEmpty(task.ErrorMessage))
                 {
-                    PELNONIAMessageBox.ShowInformation(I18n.Messages.Message00004, null);
+                    CBEEMessageBox.ShowInformation(I18n.Messages.Message00004, null);
                 }
                 else
                 {
-                    PELNONIAMessageBox.ShowError(task.ErrorMessage, null);
+                    CBEEMessageBox.ShowError(task.ErrorMessage, null);
                 }
             }
         }
@@ -77,7 +78,7 @@ namespace ObnoMex.Tool
         /// <summary>
         /// Same pattern as SendToHandy, but for the receive task and its success message.
         /// </summary>
-        protected void ReceiveFromHandy(PELNONIAEnvironment environment)
+        protected void ReceiveFromHandy(CBEEEnvironment environment)
         {
             using (Form lockingForm = new Form())
             {
@@ -88,11 +89,11 @@ namespace ObnoMex.Tool
 
                 if (string.IsNullOrEmpty(task.ErrorMessage))
                 {
-                    PELNONIAMessageBox.ShowInformation(I18n.Messages.Message00001, null);
+                    CBEEMessageBox.ShowInformation(I18n.Messages.Message00001, null);
                 }
                 else
                 {
-                    PELNONIAMessageBox.ShowError(task.ErrorMessage, null);
+                    CBEEMessageBox.ShowError(task.ErrorMessage, null);
                 }
             }
         }

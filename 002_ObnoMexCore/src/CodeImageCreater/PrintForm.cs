@@ -10,6 +10,7 @@ using System.Windows.Forms;
 
 using ObnoMex.Core.Devices.TackSeal;
 using ObnoMex.Core.Forms;
+using static CodeImageCreater.CodeImageCreater;
 
 namespace CodeImageCreater
 {

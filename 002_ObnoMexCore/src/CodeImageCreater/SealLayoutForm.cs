@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CodeImageCreater;
 using ObnoMex.Core.Devices.TackSeal;
+using static CodeImageCreater.CodeImageCreater;
 
 
 
@@ -72,7 +73,7 @@ namespace CodeImageCreater
             // selection is made.
             if (cmbPaperLayout.Items.Count == 0)
             {
-                PELNONIAMessageBox.ShowInformation("先に用紙登録を行って下さい");
+                CBEEMessageBox.ShowInformation("先に用紙登録を行って下さい");
                 this.DialogResult = DialogResult.Cancel;
                 return;
             }
@@ -202,7 +203,7 @@ namespace CodeImageCreater
             // btnReset being enabled; the save dialog opens instead.
             if (cmbSealSetting.SelectedIndex == 0  || btnReset.Enabled)
             {
-                PELNONIAMessageBox.ShowWarning("内容を保存して下さい", null, MessageBoxButtons.OK);
+                CBEEMessageBox.ShowWarning("内容を保存して下さい", null, MessageBoxButtons.OK);
                 btnSave.PerformClick();
                 return;
             }
@@ -320,7 +321,7 @@ namespace CodeImageCreater
                     }
                     catch (Exception err)
                     {
-                        PELNONIAMessageBox.ShowError(err.Message);
+                        CBEEMessageBox.ShowError(err.Message);
                     }
                 }
             }
@@ -469,7 +470,7 @@ namespace CodeImageCreater
                     }
                     catch (Exception err)
                     {
-                        PELNONIAMessageBox.ShowError(err.Message);
+                        CBEEMessageBox.ShowError(err.Message);
                         Close();
                     }
                     // With Shift held the drag keeps the file's aspect ratio. For a 200x100
@@ -742,7 +743,7 @@ namespace CodeImageCreater
             }
             catch (Exception err)
             {
-                PELNONIAMessageBox.ShowError(err.Message);
+                CBEEMessageBox.ShowError(err.Message);
             }
         }
         #endregion　***** 画像作成 *****

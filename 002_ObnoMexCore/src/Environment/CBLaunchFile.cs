@@ -56,7 +56,7 @@ namespace ObnoMex.Core.Environment
         {
             var searchQuery = new searchQuery();
             if (Columns != null) searchQuery.columns = Columns.Select(c => c.ToCBEECBColumn()).ToArray();
-            if (Conditions != null) searchQuery.conditions = Conditions.Select(c => c.ToPELNONIASearchCondtion()).ToArray();
+            if (Conditions != null) searchQuery.conditions = Conditions.Select(c => c.ToCBEESearchCondtion()).ToArray();
             if (GroupBy != null) searchQuery.groupBy = GroupBy.Select(c => c.ToCBEECBColumn()).ToArray();
             if (OrderBy != null) searchQuery.orderBy = OrderBy.Select(c => c.ToCBEECBColumn()).ToArray();
 

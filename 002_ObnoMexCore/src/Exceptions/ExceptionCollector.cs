@@ -22,7 +22,7 @@ namespace ObnoMex.Core.Exceptions
 
         private ExceptionCollector() { }
 
-        public static void Initialize(PELNONIAEnvironment environment)
+        public static void Initialize(CBEEEnvironment environment)
         {
             // event handlers for exceptions
             Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
@@ -64,7 +64,7 @@ namespace ObnoMex.Core.Exceptions
         {
             // The message names the preference folder because the log file is written there.
             string errorMessage = string.Format(Messages.Message00112, e.Message, UserPreference.GetOrCreatePreferenceFolderPath());
-            PELNONIAMessageBox.ShowError(errorMessage);
+            CBEEMessageBox.ShowError(errorMessage);
         }
     }
 }

@@ -140,7 +140,7 @@ namespace ObnoMex.Core.Forms
             // Without a selected terminal nothing is generated or sent.
             if (selectedHandyTerminal == null)
             {
-                PELNONIAMessageBox.ShowError(Messages.Message00104);
+                CBEEMessageBox.ShowError(Messages.Message00104);
                 return;
             }
 
@@ -153,11 +153,11 @@ namespace ObnoMex.Core.Forms
 
             if (string.IsNullOrEmpty(task.ErrorMessage))
             {
-                PELNONIAMessageBox.ShowInformation(Messages.Message00045);
+                CBEEMessageBox.ShowInformation(Messages.Message00045);
                 return;
             }
 
-            PELNONIAMessageBox.ShowError(task.ErrorMessage);
+            CBEEMessageBox.ShowError(task.ErrorMessage);
         }
 
         private void CheckAllTreeNodes(bool check)

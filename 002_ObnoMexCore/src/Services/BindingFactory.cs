@@ -53,21 +53,21 @@ namespace ObnoMex.Core.Services
             // leaves it unchanged.
             switch (proxyPreference.Method)
             {
-                case ProxyPreference.PROXY_SETTING_METHOD_SYSTEM:
+                case ProxyPreference.AUTO:
                     {
                         binding.UseDefaultWebProxy = true;
                         WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
                         WebRequest.DefaultWebProxy.Credentials = CredentialCache.DefaultNetworkCredentials; //プロキシ認証に必要なNW資格情報 現在のユーザを指定
                         break;
                     }
-                case ProxyPreference.PROXY_SETTING_METHOD_NOPROXY:
+                case ProxyPreference.DIRECT:
                     {
                         // A null default proxy means requests that use the default proxy go
                         // direct.
                         WebRequest.DefaultWebProxy = null;
                         break;
                     }
-                case ProxyPreference.PROXY_SETTING_METHOD_MANUAL:
+                case ProxyPreference.MANUAL:
                     {
                         this.SetupProxyManual(proxyPreference);
                         break;
@@ -120,19 +120,19 @@ namespace ObnoMex.Core.Services
             customBinding.ReceiveTimeout = timeout;
             switch (proxyPreference.Method)
             {
-                case ProxyPreference.PROXY_SETTING_METHOD_SYSTEM:
+                case ProxyPreference.AUTO:
                     {
                         transportBindingElement.UseDefaultWebProxy = true;
                         WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
                         WebRequest.DefaultWebProxy.Credentials = CredentialCache.DefaultNetworkCredentials; //プロキシ認証に必要なNW資格情報 現在のユーザを指定
                         break;
                     }
-                case ProxyPreference.PROXY_SETTING_METHOD_NOPROXY:
+                case ProxyPreference.DIRECT:
                     {
                         WebRequest.DefaultWebProxy = null;
                         break;
                     }
-                case ProxyPreference.PROXY_SETTING_METHOD_MANUAL:
+                case ProxyPreference.MANUAL:
                     {
                         this.SetupProxyManual(proxyPreference);
                         break;

@@ -25,6 +25,7 @@ namespace ObnoMex.Core.Services
             public const int MONEY = 4;
             public const int CHOICE = 5;
             public const int TIMESTAMP = 6;
+            public const int ICON = 7;
             /// <summary>
             /// Codes jump from 6 to 9 and 12; only the listed codes are known here.
             /// </summary>

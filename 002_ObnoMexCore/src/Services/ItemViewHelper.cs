@@ -43,7 +43,7 @@ namespace ObnoMex.Core.Services
             // itemView.columns must be non-null. The first branch number column wins.
             return itemView.columns.FirstOrDefault((column) => 
             {
-                return column.type.typeId == (int)ObnoMex.Core.CBApplicationService.typeEnum.BranchNumber;
+                return column.type.typeId == CBEEConstants.CBType.BRANCH;
             });
         }
     }

@@ -61,8 +61,8 @@ namespace ObnoMex.Core.Services
             {
                 return string.Empty;
             }
-            // FullText columns print the managed number with its branch, not the cell's own value.
-            if (column.type.typeId == (int)ObnoMex.Core.CBApplicationService.typeEnum.FullText)
+            // Managed-number columns print the managed number with its branch, not the cell's own value.
+            if (column.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER)
             {
                 return this.GetFullManagedNumber();
             }
@@ -90,8 +90,8 @@ namespace ObnoMex.Core.Services
             }
             switch (column.type.typeId)
             {
-                case (int)ObnoMex.Core.CBApplicationService.typeEnum.Number:
-                case (int)ObnoMex.Core.CBApplicationService.typeEnum.Currency:
+                case CBEEConstants.CBType.NUMBER:
+                case CBEEConstants.CBType.MONEY:
                     {
                         double numericValue;
                         // Parsing and formatting use the current culture. Example: "1234.5" with
@@ -102,7 +102,7 @@ namespace ObnoMex.Core.Services
                         }
                         return value;
                     }
-                case (int)ObnoMex.Core.CBApplicationService.typeEnum.Date:
+                case CBEEConstants.CBType.TIMESTAMP:
                     {
                         DateTime date;
                         // A value that does not parse as a date is printed unformatted.

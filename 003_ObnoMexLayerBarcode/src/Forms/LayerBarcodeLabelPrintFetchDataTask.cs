@@ -41,7 +41,7 @@ namespace ObnoMex.LayerBarcode.Forms
                 environment.UserPreference.ProxyPreference);
             monitor.Worked(1);
 
-            var view = serviceClient.SearchItemsWithPager(environment.CBLaunchFile.ViewId, environment.CBLaunchFile.GetCBEESearchQuery(), -1, 0);
+            var view = serviceClient.SearchItemsWithPager(environment.CBLaunchFile.ViewId, environment.CBLaunchFile.GetPELNONIASearchQuery(), -1, 0);
             monitor.Worked(2);
             var items = new ItemViewHelper(view, environment).GetItemRecords()
                 .Select(record => new PrintItemRecord(record, columns)).ToArray();

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using ObnoMex.Core;
 using ObnoMex.Core.Environment;
 using ObnoMex.Core.Services;
 using ObnoMex.Core.CBViewService;
@@ -22,7 +23,7 @@ namespace ObnoMex.Location.Forms
         /// </summary>
         /// <param name="environment">環境情報</param>
         /// <param name="receiveFilePath">棚卸結果テキストファイルパス</param>
-        public MoveLocationTask(PELNONIAEnvironment environment, string receiveFilePath)
+        public MoveLocationTask(CBEEEnvironment environment, string receiveFilePath)
             : base(environment, receiveFilePath)
         {
         }
@@ -414,7 +415,7 @@ namespace ObnoMex.Location.Forms
             var condition = new searchCondition()
             {
                 column = column,
-                @operator = PELNONIAConstants.Operator.EQUALS,
+                @operator = CBEEConstants.Operator.EQUALS,
                 operatorSpecified = true,
                 values = texts
             };

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ObnoMex.Core;
 using ObnoMex.Core.Services;
 using ObnoMex.Core.CBViewService;
 using ObnoMex.Core.Devices.HandyTerminals;
@@ -34,7 +35,7 @@ namespace ObnoMex.Location.Forms
         /// </summary>
         /// <param name="environment">環境情報</param>
         /// <param name="sendToHandyTermnalDelegate">ハンディターミナル送信デリゲート</param>
-        public SendLocationMastersToHandyTerminalTask(PELNONIAEnvironment environment, HandyTerminal.SendToHandyTerminalDelegate sendToHandyTermnalDelegate)
+        public SendLocationMastersToHandyTerminalTask(CBEEEnvironment environment, HandyTerminal.SendToHandyTerminalDelegate sendToHandyTermnalDelegate)
             : base(environment, sendToHandyTermnalDelegate)
         {
         }

@@ -13,9 +13,9 @@ namespace ObnoMex.Stock.Forms
 {
     public class StockController
     {
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
-        public StockController(PELNONIAEnvironment environment)
+        public StockController(CBEEEnvironment environment)
         {
             this.environment = environment;
         }

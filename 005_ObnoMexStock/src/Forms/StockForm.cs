@@ -30,7 +30,7 @@ namespace ObnoMex.Stock.Forms
 
             if(controller.HasCurrentInventory())
             {
-                if (PELNONIAMessageBox.ShowWarning(Messages.Message00001, this, MessageBoxButtons.YesNo) == DialogResult.No)
+                if (CBEEMessageBox.ShowWarning(Messages.Message00001, this, MessageBoxButtons.YesNo) == DialogResult.No)
                 {
                     this.Close();
                     return;
@@ -42,7 +42,7 @@ namespace ObnoMex.Stock.Forms
                 this.controller.ValidateColumns();
             } catch(Exception ex)
             {
-                PELNONIAMessageBox.ShowError(ex.Message, null);
+                CBEEMessageBox.ShowError(ex.Message, null);
                 this.Close();
                 return;
             }
@@ -93,7 +93,7 @@ namespace ObnoMex.Stock.Forms
                     path = ReceiveFile();
                 } catch (Exception ex)
                 {
-                    PELNONIAMessageBox.ShowError(ex.Message, null);
+                    CBEEMessageBox.ShowError(ex.Message, null);
                     return;
                 }
 
@@ -111,11 +111,11 @@ namespace ObnoMex.Stock.Forms
                 // counts as success.
                 if (String.IsNullOrEmpty(task.ErrorMessage))
                 {
-                    PELNONIAMessageBox.ShowInformation(Messages.Message00003, null);
+                    CBEEMessageBox.ShowInformation(Messages.Message00003, null);
                 }
                 else
                 {
-                    PELNONIAMessageBox.ShowError(task.ErrorMessage, null);
+                    CBEEMessageBox.ShowError(task.ErrorMessage, null);
                 }
             } finally
             {

@@ -1,3 +1,4 @@
+using ObnoMex.Core;
 using ObnoMex.Core.CBViewService;
 using ObnoMex.Core.Environment;
 using ObnoMex.Core.Forms;

@@ -16,9 +16,9 @@ namespace ObnoMex.Tool.Forms
 {
     public class ReceiveFromHandyController
     {
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
-        public ReceiveFromHandyController(PELNONIAEnvironment environment)
+        public ReceiveFromHandyController(CBEEEnvironment environment)
         {
             this.environment = environment;
         }
@@ -40,11 +40,11 @@ namespace ObnoMex.Tool.Forms
         /// </summary>
         private static string ACTIVE_SYNC_HANDY_TEMRMINAL_REMOTE_DIRECTORY_PATH = "Talnolio.BASE.Tool";
 
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
         public string ErrorMessage { get; set; }
 
-        public ReceiveFromHandyTask(PELNONIAEnvironment environment)
+        public ReceiveFromHandyTask(CBEEEnvironment environment)
         {
             this.environment = environment;
         }

@@ -15,9 +15,9 @@ namespace ObnoMex.Tool.Forms
 {
     public class SendToHandyController
     {
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
-        public SendToHandyController(PELNONIAEnvironment environment)
+        public SendToHandyController(CBEEEnvironment environment)
         {
             this.environment = environment;
         }
@@ -37,9 +37,9 @@ namespace ObnoMex.Tool.Forms
 
         public string ErrorMessage { get; set; }
 
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
-        public SendToHandyTask(PELNONIAEnvironment environment)
+        public SendToHandyTask(CBEEEnvironment environment)
         {
             this.environment = environment;
         }
@@ -139,8 +139,8 @@ namespace ObnoMex.Tool.Forms
 
             // 棚卸しマスターの作成は必要なカラムだけ絞り込みたい
             IEnumerable<cbColumn> csvdColumns = columns
-                .Where(c => c.type.typeId == (int)cbColumnType.ICON
-                    || c.type.typeId == (int)cbColumnType.MANAGED_NUMBER
+                .Where(c => c.type.typeId == CBEEConstants.CBType.ICON
+                    || c.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER
                     || c.columnId.EndsWith(ItemRecord.COLUMN_ID_SUFFIX_NAME)
                     || additionalToolColumnIds.Contains(c.columnId));
 
@@ -164,7 +164,7 @@ namespace ObnoMex.Tool.Forms
             // 追加カラムIDが指定されていない場合はリスト選択タイプのカラムのうち最初に見つかったものを追加カラムとする
             if (additionalToolColumnId == null)
             {
-                cbColumn tanaoroshiColumn = columns.FirstOrDefault(c => c.type.typeId == (int)cbColumnType.LIST_SELECTION);
+                cbColumn tanaoroshiColumn = columns.FirstOrDefault(c => c.type.typeId == CBEEConstants.CBType.CHOICE);
                 if (tanaoroshiColumn != null)
                 {
                     additionalToolColumnId = tanaoroshiColumn.columnId;

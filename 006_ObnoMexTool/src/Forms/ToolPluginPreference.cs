@@ -14,9 +14,9 @@ namespace ObnoMex.Tool.Forms
         private static readonly string KEY_TOOL_ITEM_FILE_NAME = ApplicationPreference.BRILAREX_CONFIGURATION_PREFIX + "toolItemFileName";
         private static readonly string KEY_TOOL_ADDITIONAL_COLUMN_ID = ApplicationPreference.BRILAREX_CONFIGURATION_PREFIX + "toolAdditionalColumnId";
 
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
-        public ToolPluginPreference(PELNONIAEnvironment environment)
+        public ToolPluginPreference(CBEEEnvironment environment)
         {
             this.environment = environment;
         }

@@ -34,7 +34,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
         
         public string RemoteFolderName { get { return this.remoteFolderName; } set { this.remoteFolderName = value; } }
 
-        public BHT1200HandyTerminal(PELNONIAEnvironment environment)
+        public BHT1200HandyTerminal(CBEEEnvironment environment)
             : base(environment)
         {
             this.fileTransfer = new BHT1200HandyTerminalFileTransfer(environment);
@@ -213,9 +213,9 @@ namespace ObnoMex.Core.Devices.HandyTerminals
 
         private static readonly string COMMAND_DELETE = "delete";
 
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
-        public BHT1200HandyTerminalFileTransfer(PELNONIAEnvironment environment)
+        public BHT1200HandyTerminalFileTransfer(CBEEEnvironment environment)
         {
             this.environment = environment;
         }

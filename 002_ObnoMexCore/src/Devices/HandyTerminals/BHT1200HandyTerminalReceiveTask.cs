@@ -23,7 +23,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
         /// <param name="pelnoNiaEnvironment">使用環境</param>
         /// <param name="terminal">ハンディ</param>
         /// <param name="saveFilePath">受信ファイル保存ファイルパス</param>
-        public BHT1200HandyTerminalReceiveTask(PELNONIAEnvironment pelnoNiaEnvironment, BHT1200HandyTerminal terminal, string saveFilePath)
+        public BHT1200HandyTerminalReceiveTask(CBEEEnvironment pelnoNiaEnvironment, BHT1200HandyTerminal terminal, string saveFilePath)
         {
             this.terminal = terminal;
             this.saveFilePath = saveFilePath;

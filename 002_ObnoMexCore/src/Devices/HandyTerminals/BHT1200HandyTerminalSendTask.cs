@@ -14,7 +14,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
         private BHT1200HandyTerminal terminal;
         private string[] sendFilePaths;
 
-        public BHT1200HandyTerminalSendTask(PELNONIAEnvironment pelnoNiaEnvironment, BHT1200HandyTerminal terminal, string[] filePaths)
+        public BHT1200HandyTerminalSendTask(CBEEEnvironment pelnoNiaEnvironment, BHT1200HandyTerminal terminal, string[] filePaths)
         {
             this.terminal = terminal;
             this.sendFilePaths = filePaths;

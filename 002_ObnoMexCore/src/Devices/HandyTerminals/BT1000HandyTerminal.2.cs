@@ -21,7 +21,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
 
         public string ItemFileName { get; set; }
 
-        public BT1000HandyTerminal(PELNONIAEnvironment environment) : base(environment)
+        public BT1000HandyTerminal(CBEEEnvironment environment) : base(environment)
         {
             // Construction failures are swallowed so the terminal can still be listed; commClient
             // may then be null or only partly set up.

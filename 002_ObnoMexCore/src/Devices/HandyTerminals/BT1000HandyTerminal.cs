@@ -25,7 +25,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
             }
         }
 
-        public BT1000HandyTerminal(PELNONIAEnvironment environment)
+        public BT1000HandyTerminal(CBEEEnvironment environment)
             : base(environment)
         {
         }
@@ -137,7 +137,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
             {
                 Status = false;
                 IsComplete = true;
-                PELNONIAMessageBox.ShowError(
+                CBEEMessageBox.ShowError(
                     Messages.Message00009 + System.Environment.NewLine + Messages.Message00006);
                 return;
             }
@@ -171,7 +171,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
             // A failure without a message is recorded but not shown.
             if (!status && !string.IsNullOrEmpty(errorMessage))
             {
-                PELNONIAMessageBox.ShowError(errorMessage);
+                CBEEMessageBox.ShowError(errorMessage);
             }
             Status = status;
             this.CommClient.Connect = false;

@@ -114,7 +114,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
                 var fileNames = paths.Select(path => { return Path.GetFileName(path); }).ToArray();
                 msg.Append(Messages.Message00103); msg.Append(System.Environment.NewLine);
                 msg.Append(string.Join(System.Environment.NewLine, fileNames));
-                PELNONIAMessageBox.ShowWarning(msg.ToString());
+                CBEEMessageBox.ShowWarning(msg.ToString());
             }
 
             receiveFolder.RemoveFolder();
@@ -130,7 +130,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
                 var message = Messages.Message00004 + "(" + path + ")" + System.Environment.NewLine;
                 message += Messages.Message00005 + System.Environment.NewLine;
                 message += Messages.Message00006;
-                PELNONIAMessageBox.ShowError(message);
+                CBEEMessageBox.ShowError(message);
                 return false;
             }
             return true;

@@ -11,7 +11,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
         public static readonly int BACKUP_GENERATION = 10;
         public delegate string SendToHandyTerminalDelegate(HandyTerminal handy, string[] paths);
 
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
         public abstract string Name { get; }
 
@@ -23,12 +23,12 @@ namespace ObnoMex.Core.Devices.HandyTerminals
 
         public abstract bool NeedToSendToHandyInSTA();
 
-        public HandyTerminal(PELNONIAEnvironment environment)
+        public HandyTerminal(CBEEEnvironment environment)
         {
             this.environment = environment;
         }
 
-        public PELNONIAEnvironment Environment {
+        public CBEEEnvironment Environment {
             get
             {
                 return environment;

@@ -155,7 +155,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // Without the INI file, the generic message with the hex code is shown.
             if (!System.IO.File.Exists(tepErroMessageFile))
             {
-                PELNONIAMessageBox.ShowError(message);
+                CBEEMessageBox.ShowError(message);
                 return;
             }
 
@@ -172,7 +172,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 message = erroMessageFileContent;
             }
 
-            PELNONIAMessageBox.ShowError(message);
+            CBEEMessageBox.ShowError(message);
         }
     }
 }

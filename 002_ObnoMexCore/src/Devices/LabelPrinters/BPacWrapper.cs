@@ -181,7 +181,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         private cbColumn FindManagedNumberColumn(cbColumn[] serviceColumns)
         {
             // Returns null when no column has the managed number type, and callers check for that.
-            return serviceColumns.FirstOrDefault((cbColumn column) => column.type.typeId == (int)cbColumn.TypeType.ManageNumber);
+            return serviceColumns.FirstOrDefault((cbColumn column) => column.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER);
         }
 
 

@@ -22,7 +22,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
         private FullScanCodeLabelPrinterPreferenceControl preferenceControl;
 
-        public FullScanCodeLabelPrinter(PELNONIAEnvironment environment)
+        public FullScanCodeLabelPrinter(CBEEEnvironment environment)
             : base(environment)
         {
             if (LabelPrinterPreference == null)

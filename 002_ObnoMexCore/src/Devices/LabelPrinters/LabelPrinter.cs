@@ -17,10 +17,10 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         /// Starts empty rather than null, because Print calls Contains on it.
         /// </summary>
         private int[] cutPositions = new int[0];
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
         #region コンストラクタ
-        public LabelPrinter(PELNONIAEnvironment environment)
+        public LabelPrinter(CBEEEnvironment environment)
         {
             this.environment = environment;
             // Picks the saved preference whose printer type matches this concrete subclass. It is
@@ -30,7 +30,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         #endregion
 
         #region プロパティ
-        public PELNONIAEnvironment Environment
+        public CBEEEnvironment Environment
         {
             get
             {

@@ -110,7 +110,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 catch (Exception ex)
                 {
                     // A launch failure only shows a message, so the settings dialog stays usable.
-                    PELNONIAMessageBox.ShowError(ex.Message, (System.Windows.Forms.IWin32Window)null);
+                    CBEEMessageBox.ShowError(ex.Message, (System.Windows.Forms.IWin32Window)null);
                 }
             }
         }

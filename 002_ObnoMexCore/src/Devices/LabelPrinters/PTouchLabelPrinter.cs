@@ -2,6 +2,7 @@ using ObnoMex.Core.CBViewService;
 using ObnoMex.Core.Environment;
 using ObnoMex.Core.I18n;
 using ObnoMex.Core.Services;
+using ObnoMex.Core.Resources;
 using System;
 using System.Windows.Forms;
 
@@ -14,7 +15,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
     public class PTouchLabelPrinter: LabelPrinter
     {
         private readonly string LABEL_PRINTER_NAME = Messages.Message00094; 
-        private PELNONIAEnvironment environment;
+        private CBEEEnvironment environment;
 
         private PTouchLabelPrinterPreferenceControl preferenceControl;
 
@@ -22,7 +23,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         /// Falls back to an empty preference when none is saved for this printer type, so later
         /// casts never see null.
         /// </summary>
-        public PTouchLabelPrinter(PELNONIAEnvironment environment): base(environment)
+        public PTouchLabelPrinter(CBEEEnvironment environment): base(environment)
         {
             this.environment = environment;
             if (LabelPrinterPreference == null)

@@ -87,7 +87,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 }
                 catch (Exception exception)
                 {
-                    PELNONIAMessageBox.ShowError(exception.Message);
+                    CBEEMessageBox.ShowError(exception.Message);
                 }
             }
         }

@@ -24,7 +24,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
         private TECLabelPrinterPreferenceControl preferenceControl;
 
-        public TECLabelPrinter(PELNONIAEnvironment environment): base(environment)
+        public TECLabelPrinter(CBEEEnvironment environment): base(environment)
         {
             if (LabelPrinterPreference == null)
             {
@@ -131,7 +131,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
                     // The managed number is also sent encoded to the "(RFID)" object. For example,
                     // a column "No" also fills "No(RFID)".
-                    if (column.type.typeId == (int)cbColumn.TypeType.ManageNumber)
+                    if (column.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER)
                     {
                         // RFID 用
                         string rfidValue = RFIDTagEncode.Encode(value);

@@ -51,7 +51,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // A missing or empty layout shows an information message instead of starting BCP.
             if (String.IsNullOrEmpty(this.comboBoxLayoutFile.Text) || !File.Exists(this.comboBoxLayoutFile.Text))
             {
-                PELNONIAMessageBox.ShowInformation(Messages.Message00075);
+                CBEEMessageBox.ShowInformation(Messages.Message00075);
                 return;
             }
 
@@ -74,7 +74,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // while BCPControlWrapper is given the stored preference.
             if (String.IsNullOrEmpty(this.comboBoxLayoutFile.Text) || !File.Exists(this.comboBoxLayoutFile.Text))
             {
-                PELNONIAMessageBox.ShowInformation(Messages.Message00075);
+                CBEEMessageBox.ShowInformation(Messages.Message00075);
                 return;
             }
 

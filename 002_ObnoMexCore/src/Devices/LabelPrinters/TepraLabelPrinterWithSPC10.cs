@@ -106,7 +106,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         private static readonly string TEMPORARY_FILE_NAME = "cb_tepra.csv";
         private TepraLabelPrinterWithSPC10PreferenceControl preferenceControl;
 
-        public TepraLabelPrinterWithSPC10(PELNONIAEnvironment environment)
+        public TepraLabelPrinterWithSPC10(CBEEEnvironment environment)
             : base(environment)
         {
             // A preference the base constructor already loaded is kept; a new default is made only
@@ -217,7 +217,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             return printItemRecords;
         }
 
-        public string GetAndSaveLayoutToolPath(TepraLabelPrinterWithSPC10Preference tepraPreference, PELNONIAEnvironment environment)
+        public string GetAndSaveLayoutToolPath(TepraLabelPrinterWithSPC10Preference tepraPreference, CBEEEnvironment environment)
         {
             // A tool newly picked here is saved to the user preference at once, so the next print
             // does not ask again.

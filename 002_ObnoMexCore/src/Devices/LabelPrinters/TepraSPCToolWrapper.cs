@@ -61,7 +61,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 }
                 catch (Exception e)
                 {
-                    PELNONIAMessageBox.ShowError(e.Message);
+                    CBEEMessageBox.ShowError(e.Message);
                 }
             }
         }
