@@ -9,6 +9,8 @@ using ObnoMex.Core.Devices.HandyTerminals;
 using ObnoMex.Core.Environment;
 using ObnoMex.Core.Services;
 using ObnoMex.Core.Forms;
+using choiceListView = ObnoMex.Core.OrganizationService.choiceListView;
+using searchQuery = ObnoMex.Core.CBViewService.searchQuery;
 
 namespace ObnoMex.Core
 {

@@ -5,6 +5,12 @@ using ObnoMex.Core.BrilaRexService;
 using ObnoMex.Core.CBApplicationService;
 using ObnoMex.Core.HelpService;
 using ObnoMex.Core.Environment;
+using cbColumn = ObnoMex.Core.CBViewService.cbColumn;
+using view = ObnoMex.Core.CBViewService.view;
+using searchQuery = ObnoMex.Core.CBViewService.searchQuery;
+using cbItem = ObnoMex.Core.CBViewService.cbItem;
+using history = ObnoMex.Core.CBViewService.history;
+using choiceListView = ObnoMex.Core.OrganizationService.choiceListView;
 
 namespace ObnoMex.Core.Services
 {

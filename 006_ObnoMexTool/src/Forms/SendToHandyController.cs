@@ -10,6 +10,9 @@ using ObnoMex.Core.I18n;
 using ObnoMex.Core.OrganizationService;
 using ObnoMex.Core.Resources;
 using ObnoMex.Core.Services;
+using choiceListView = ObnoMex.Core.OrganizationService.choiceListView;
+using searchQuery = ObnoMex.Core.CBViewService.searchQuery;
+using view = ObnoMex.Core.CBViewService.view;
 
 namespace ObnoMex.Tool.Forms
 {

@@ -10,7 +10,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
     /// Cradle-based terminal: sends master files with a generated index and receives inventory
     /// results.
     /// </summary>
-    public class BT1000HandyTerminal : HandyTerminal
+    public partial class BT1000HandyTerminal : HandyTerminal
     {
         private static readonly string HANDY_TERMINAL_NAME = Messages.Message00089;
         private static readonly int DEFAULT_REPLACE_MASTER_RECODE_LENGTH = 2;

@@ -11,64 +11,9 @@ namespace ObnoMex.Core.Devices.HandyTerminals
     /// <summary>
     /// BT-1000(ALP-TEC Optima2) および BT-1500(ALP-TEC O-PAD) ハンディによる接続を表します。
     /// </summary>
-    public class BT1000HandyTerminal : HandyTerminal
+    public partial class BT1000HandyTerminal : HandyTerminal
     {
         public static readonly string HANDY_NAME = Messages.Message00123;
-
-        private static readonly string HANDY_TERMINAL_NAME = Messages.Message00099;
-
-        public override string Name
-        {
-            get
-            {
-                return HANDY_TERMINAL_NAME;
-            }
-        }
-
-        public BT1000HandyTerminal(CBEEEnvironment environment)
-            : base(environment)
-        {
-        }
-
-        /// <summary>
-        /// ハンディターミナルがインストールされているかどうか
-        /// </summary>
-        /// <returns></returns>
-        public override bool IsInstalled()
-        {
-            // ここより前に TECsprintAX のインストール状態の確認を行うので、
-            // 現状での挙動としては、Windows Vista 以降の OS でハンディ対応した TECsprintAX をインストールすると利用できるという仕様。
-            return true;
-        }
-
-        /// <summary>
-        /// ハンディターミナルへファイルの転送を行います。
-        /// </summary>
-        /// <param name="filePaths">送信するファイル</param>
-        /// <returns>エラーメッセージ</returns>
-        public override string SendToDevice(string[] filePaths)
-        {
-            // Send backups go under SaveFolderPath\HANDY_NAME. Receive backups go to a per-ID
-            // folder under RecvFolder.
-            string backupDirectoryPath = Path.Combine(this.Environment.UserPreference.HandyTerminalsPreference.SaveFolderPath, BT1000HandyTerminal.HANDY_NAME);
-
-            BT1000HandyTerminalListener listener = new BT1000HandyTerminalListenerSend(this, filePaths, backupDirectoryPath);
-
-            return listener.ProcessDevice();
-        }
-
-        public override string ReceiveFromDevice(string saveFilePath)
-        {
-            string directoryPath = Path.GetDirectoryName(saveFilePath);
-            string filename = Path.GetFileName(saveFilePath);
-
-            BT1000MasterIndex index = new BT1000MasterIndex(directoryPath, filename);
-            
-            BT1000HandyTerminalListenerReceive listener =
-                new BT1000HandyTerminalListenerReceive(this, index);
-
-            return listener.ProcessDevice();
-        }
     }
 
     /// <summary>

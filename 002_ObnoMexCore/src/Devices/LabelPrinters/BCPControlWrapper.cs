@@ -118,6 +118,26 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         }
 
         /// <summary>
+        /// レイアウト設定ダイアログを開く
+        /// </summary>
+        public void OpenSettingsDialog()
+        {
+            this.bcpControl.OpenSettingsDialog();
+        }
+
+        /// <summary>
+        /// 印刷プレビューを表示する
+        /// </summary>
+        /// <param name="previewMode">プレビューモード</param>
+        /// <returns>処理結果</returns>
+        public long ShowPreview(int previewMode)
+        {
+            long result = 0;
+            this.bcpControl.ShowPreview(previewMode, ref result);
+            return result;
+        }
+
+        /// <summary>
         /// プリンタの内部で送信中データが無くなるまで待つ
         /// </summary>
         public void WaitForPortBufferCleared()

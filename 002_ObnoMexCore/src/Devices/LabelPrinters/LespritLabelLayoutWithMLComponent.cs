@@ -1,5 +1,4 @@
 using ObnoMex.Core.CBViewService;
-using ObnoMex.Core.Preferences;
 using ObnoMex.Core.Resources;
 
 namespace ObnoMex.Core.Devices.LabelPrinters

@@ -2,7 +2,6 @@ using ObnoMex.Core.CBViewService;
 using ObnoMex.Core.Environment;
 using ObnoMex.Core.Forms;
 using ObnoMex.Core.I18n;
-using ObnoMex.Core.Preferences;
 using ObnoMex.Core.Resources;
 using ObnoMex.Core.Services;
 using System.IO;

@@ -12,10 +12,8 @@ namespace ObnoMex.Core.Devices.LabelPrinters
     /// Edits a TECLabelPrinterPreference. The preference passed in is read for the initial values,
     /// and only its layout file history is written back, by GetPreference.
     /// </summary>
-    public class TECLabelPrinterPreferenceControl : UserControl, PreferenceControl
+    public partial class TECLabelPrinterPreferenceControl : UserControl, PreferenceControl
     {
-        private static readonly string LAYOUT_FILE_NAME_FILTER = "レイアウトファイル(*.lfm)|*.lfm";
-
         private ObnoMex.Core.Forms.LabelPrintPreferenceForm.TextFieldsValidatingCallback textFieldsValidatingCallback;
 
         private TECLabelPrinterPreference printerPreference;
@@ -102,13 +100,6 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 LayoutFilePathConfigurationHistory = this.printerPreference.LayoutFilePathConfigurationHistory,
                 CanCut = this.cutCheck.Checked
             };
-        }
-
-        private void layoutFileButton_Click(object sender, System.EventArgs e)
-        {
-            OSHelper.GetPathWithFileDialog(
-                LAYOUT_FILE_NAME_FILTER, Messages.Message00075, this.comboBoxLayoutFile.Text,
-                (path) => this.comboBoxLayoutFile.Text = path);
         }
 
         /// <summary>

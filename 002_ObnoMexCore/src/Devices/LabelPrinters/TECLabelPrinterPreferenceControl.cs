@@ -12,30 +12,6 @@ namespace ObnoMex.Core.Devices.LabelPrinters
     {
         private static readonly string LAYOUT_FILE_NAME_FILTER = "レイアウトファイル(*.lfm)|*.lfm|すべてのファイル(*.*)|*.*";
 
-        LabelPrintPreferenceForm.TextFieldsValidatingCallback textFieldsValidatingCallback;
-        TECLabelPrinterPreference printerPreference;
-
-        public TECLabelPrinterPreferenceControl(TECLabelPrinterPreference printerPreference)
-        {
-            InitializeComponent();
-            this.printerPreference = printerPreference;
-            this.comboBoxLayoutFile.Items.AddRange(printerPreference.LayoutFilePathConfigurationHistory.Values.ToArray());
-            this.comboBoxLayoutFile.Text = printerPreference.LayoutFilePath;
-        }
-
-        /// <summary>
-        /// Builds a new preference with only the layout path and history. Printer number, port,
-        /// name and CanCut are not copied and fall back to their defaults.
-        /// </summary>
-        public LabelPrinterPreference GetPreference()
-        {
-            printerPreference.LayoutFilePathConfigurationHistory.AddValue(comboBoxLayoutFile.Text);
-            return new TECLabelPrinterPreference() {
-                LayoutFilePath = this.comboBoxLayoutFile.Text,
-                LayoutFilePathConfigurationHistory = this.printerPreference.LayoutFilePathConfigurationHistory
-            };
-        }
-
         // LFM形式のファイルパスを選択する
         private void layoutFileButton_Click(object sender, EventArgs e)
         {
@@ -93,21 +69,6 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             {
                 bcpControl.ShowTECPrinterErrorMessage(result);
             }
-        }
-
-        private void comboBoxLayoutFile_TextChanged(object sender, EventArgs e)
-        {
-            // Validation stays off until the form sets the callback, so filling the box in the
-            // constructor raises no error.
-            if (textFieldsValidatingCallback != null)
-            {
-                FormHelper.ValidateFileField(this.comboBoxLayoutFile, this.errorProvider, textFieldsValidatingCallback);
-            }
-        }
-
-        public void SetTextFieldsValidatingCallback(LabelPrintPreferenceForm.TextFieldsValidatingCallback textFieldsValidatingCallback)
-        {
-            this.textFieldsValidatingCallback = textFieldsValidatingCallback;
         }
     }
 }
