@@ -1,4 +1,14 @@
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Resources;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using ObnoMex.Core.Environment;
+using ObnoMex.Core.Exceptions;
 using ObnoMex.Core.Forms;
 using Xunit;
 
@@ -28,6 +38,101 @@ namespace ObnoMex.Tests
             {
                 Assert.Equal(formName, form.GetType().Name);
             }
+        }
+
+        [Fact]
+        public void ARunTypeNothingHandlesEndsQuietly()
+        {
+            var dialogs = new Dialogs();
+            using (dialogs)
+            {
+                var environment = Build(LaunchFile(standIn, "no_such_run_type", standIn.Port));
+                Assert.NotNull(environment.ApplicationPreference);
+                Assert.Null(new MainFormSelector().SelectLaunchForm(environment));
+            }
+            Assert.Empty(dialogs.Messages);
+        }
+
+        [Fact]
+        public void AnUnreachableServiceShowsMessage00083AndIsLogged()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int closedPort = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            long logLength = LogLength();
+
+            var dialogs = new Dialogs();
+            CBEEEnvironment environment;
+            using (dialogs) environment = Build(LaunchFile(standIn, "send_tana_data", closedPort));
+
+            // Program.Main goes on only when the application preference was read.
+            Assert.Null(environment.ApplicationPreference);
+            Assert.StartsWith(Message("Message00083"), Assert.Single(dialogs.Messages));
+            Assert.True(LogLength() > logLength);
+        }
+
+        [Fact]
+        public void AnExceptionOnTheUiThreadIsLoggedAndShown()
+        {
+            long logLength = LogLength();
+            var dialogs = new Dialogs();
+            ExceptionCollector.Initialize(standIn.Environment("send_tana_data"));
+            try
+            {
+                using (dialogs)
+                using (var form = new Form())
+                {
+                    bool thrown = false;
+                    form.Paint += (s, e) => { if (!thrown) { thrown = true; throw new InvalidDataException("棚卸テストの例外"); } };
+                    form.Show();
+                    Ui.Pump(1000);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= ExceptionCollector.Application_ThreadException;
+                Thread.GetDomain().UnhandledException -= ExceptionCollector.Application_UnhandledException;
+            }
+
+            string message = Assert.Single(dialogs.Messages);
+            Assert.Contains("棚卸テストの例外", message);
+            Assert.Contains(UserPreference.GetOrCreatePreferenceFolderPath(), message);
+            byte[] log = File.ReadAllBytes(LogPath());
+            Assert.Contains("InvalidDataException: 棚卸テストの例外", Encoding.UTF8.GetString(log, (int)logLength, log.Length - (int)logLength));
+        }
+
+        /// <summary>A launch file of the run type pointed at the port (label_print's, with RunType and Url changed).</summary>
+        internal static string LaunchFile(StandIn standIn, string runType, int port)
+        {
+            var json = JObject.Parse(File.ReadAllText(standIn.LaunchFile("label_print")));
+            json["RunType"] = runType;
+            json["Url"] = "http://127.0.0.1:" + port + "/inventory/";
+            string path = Path.Combine(standIn.Dir("launch"), runType + "-" + port + ".json");
+            File.WriteAllText(path, json.ToString());
+            return path;
+        }
+
+        /// <summary>BuildEnvironmentTask run as Program.Main runs it.</summary>
+        internal static CBEEEnvironment Build(string launchFile)
+        {
+            var task = new BuildEnvironmentTask(launchFile);
+            using (var monitor = new ProgressMonitorForm())
+            {
+                monitor.Show();
+                task.Run(monitor);
+                while (task.IsBusy()) Application.DoEvents();
+            }
+            return task.Environment;
+        }
+
+        private static string LogPath() { return Path.Combine(UserPreference.GetOrCreatePreferenceFolderPath(), "pelnonia-devices.log"); }
+
+        private static long LogLength() { return File.Exists(LogPath()) ? new FileInfo(LogPath()).Length : 0; }
+
+        private static string Message(string id)
+        {
+            return new ResourceManager("ObnoMex.Core.I18n.Messages", typeof(MainFormSelector).Assembly).GetString(id);
         }
     }
 }

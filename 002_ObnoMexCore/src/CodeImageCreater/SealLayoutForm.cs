@@ -78,11 +78,11 @@ namespace CodeImageCreater
                 return;
             }
             this.btnReset.Enabled = false;
+            SetSealLayoutComboBox(AppSetting.Settings.LastLauoutIndex);
             if (cmbSealSetting.SelectedIndex == 0)
             {
                 this.cmbPaperLayout.SelectedIndex = 0;
             }
-            SetSealLayoutComboBox(AppSetting.Settings.LastLauoutIndex);
             pnlImageDetail.Visible = true;
         }
 

@@ -70,12 +70,12 @@ namespace ObnoMex.Core.Forms
             if (node.Nodes.Count > 0)
             {
                 // Children are set with code, so their AfterCheck events arrive with Action
-                // Unknown and are skipped by the guard above; a leaf node only changes itself.
+                // Unknown and are skipped by the guard above.
                 CheckChildNodes(node, node.Checked);
-
-                // チェックされている場合は上位ノードもチェックする。
-                if (node.Checked) CheckParentNodes(node);
             }
+
+            // チェックされている場合は上位ノードもチェックする。
+            if (node.Checked) CheckParentNodes(node);
         }
 
         /// <summary>

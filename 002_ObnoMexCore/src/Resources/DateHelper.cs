@@ -28,7 +28,6 @@ namespace ObnoMex.Core.Resources
             // Gregorian below so a non-Gregorian system calendar cannot shift the year.
             CultureInfo cultureInfo = (CultureInfo) Thread.CurrentThread.CurrentCulture.Clone();
             GregorianCalendar gc = new GregorianCalendar();
-            gc.CalendarType = GregorianCalendarTypes.USEnglish;
             cultureInfo.DateTimeFormat.Calendar = gc;
             return cultureInfo;
         }

@@ -78,6 +78,10 @@ namespace ObnoMex.Tool.Forms
                 {
                     ((BHT1200HandyTerminal)handy).RemoteFolderName = SendToHandyTask.ACTIVE_SYNC_HANDY_TEMRMINAL_REMOTE_DIRECTORY_PATH;
                 }
+                if (handy is BT1000HandyTerminal)
+                {
+                    ((BT1000HandyTerminal)handy).ItemFileName = new ToolPluginPreference(this.environment).GetToolItemFileName();
+                }
 
                 // The string returned by the device is taken as the error text. An empty or null
                 // result means success.

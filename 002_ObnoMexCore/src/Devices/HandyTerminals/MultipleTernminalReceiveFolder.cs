@@ -67,7 +67,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
 
                         // Splitting on both CR and LF with RemoveEmptyEntries also drops blank
                         // lines.
-                        string[] lines = text.Split(Environment.NewLine.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
+                        string[] lines = text.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                         lines = lines.Select((string line) => this.ReplaceTerminalId(line, dirTerminal)).ToArray();
 
                         // Adds a separator only between files' contents, so the merged file has no
