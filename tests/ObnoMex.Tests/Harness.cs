@@ -15,12 +15,13 @@ using Xunit;
 
 namespace ObnoMex.Tests
 {
+    /// <summary>The forms' tests run one after another (libgdiplus is not safe to share between threads).</summary>
     [CollectionDefinition("WinForms")]
-    public class WinFormsCollection : ICollectionFixture<StandIn> { }
+    public class WinFormsCollection { }
 
     /// <summary>
-    /// Starts the service stand-in (stubs/ServiceStandIn) once for all tests, with fresh folders for the
-    /// user's config, the terminals and the printers.
+    /// Starts the service stand-in (stubs/ServiceStandIn) once for each test class, with its own data and fresh
+    /// folders for the user's config, the terminals and the printers.
     /// </summary>
     public class StandIn : IDisposable
     {

@@ -20,7 +20,7 @@ namespace ObnoMex.Tests
     /// settings dialog and the layout tools.
     /// </summary>
     [Collection("WinForms")]
-    public class LabelTests
+    public class LabelTests : IClassFixture<StandIn>
     {
         // The launch file's search (建物 = 本社ビル) finds these items, in this order.
         private static readonly int[] FoundIds = { 1, 2, 3, 4, 7 };
@@ -98,16 +98,12 @@ namespace ObnoMex.Tests
             var before = Counts();
             string output = Path.Combine(standIn.Dir("printer"), "SPC10.txt");
             int printed = File.Exists(output) ? File.ReadAllLines(output).Length : 0;
-            T("tepra start");
-            using (new Dialogs((d, t) => { T("dialog " + d.GetType().Name + " " + t); return t != null ? DialogResult.OK : (DialogResult?)null; }))
+            using (new Dialogs())
             using (Form form = Open(environment))
             {
-                T("opened");
                 Assert.Equal(new[] { "管理番号", "品名" }, Ui.Get<ListView>(form, "dataList").Columns.Cast<ColumnHeader>().Select(c => c.Text));
                 Ui.Get<Button>(form, "printButton").PerformClick();
-                T("clicked");
             }
-            T("closed");
             // SPC10 is started and not waited for.
             for (int i = 0; i < 100 && (!File.Exists(output) || File.ReadAllLines(output).Length < printed + 5); i++) Thread.Sleep(100);
             Assert.Equal(new[] { "管理番号=A0001\t品名=ノートパソコン", "管理番号=A0002-1\t品名=液晶モニター", "管理番号=A0002-2\t品名=液晶モニター", "管理番号=A0003\t品名=事務用チェア", "管理番号=A0006\t品名=プロジェクター" },
@@ -221,7 +217,8 @@ namespace ObnoMex.Tests
         {
             var environment = Environment(new LespritLabelPrinterPreferenceWithMLComponent { LayoutFilePath = lespritLayout }, typeof(LespritLabelPrinterWithMLComponent));
             var before = Counts();
-            // 10001 records, of items 1 and 2 alternately: batches of 5000, 5000 and 1.
+            // 10001 records, of items 1 and 2 alternately: batches of 5000, 5000 and 1, sent from this (UI) thread as the
+            // form sends them; under Mono the second call used to wait for ever there.
             var records = Enumerable.Range(0, 10001).Select(i => new PrintItemRecord(
                 new ItemRecord(new cbItem { cells = new[] { new cbCell { columnId = "t1_c0", value = (1 + i % 2).ToString() } } }, "-", null), new cbColumn[0])).ToArray();
             using (new Dialogs())
@@ -280,8 +277,6 @@ namespace ObnoMex.Tests
             Assert.Equal("取り込み枠定義の欄がAから順に並んでいません。", Assert.Throws<Exception>(() => wrapper.ThrowIfImportFrameDefinitionIsInvalid(new Dictionary<string, string> { { "A", "品名" }, { "C", "建物" } })).Message);
             wrapper.ThrowIfImportFrameDefinitionIsInvalid(new Dictionary<string, string> { { "B", "建物" }, { "A", "品名" } });
         }
-
-        static void T(string s) { File.AppendAllText("/tmp/scratch-jlabel/trace.txt", DateTime.Now.ToString("HH:mm:ss.fff ") + s + "\n"); }
 
         /// <summary>The launch environment with only the given printer preference saved and the given printer type selected.</summary>
         private CBEEEnvironment Environment(LabelPrinterPreference preference, Type printerType)

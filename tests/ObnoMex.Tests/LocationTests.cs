@@ -15,7 +15,7 @@ namespace ObnoMex.Tests
 {
     /// <summary>Plug-ins 003 (layer barcode labels, layers.txt) and 004 (location send and move).</summary>
     [Collection("WinForms")]
-    public class LocationTests
+    public class LocationTests : IClassFixture<StandIn>
     {
         private readonly StandIn standIn;
 

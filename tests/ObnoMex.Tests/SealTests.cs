@@ -23,7 +23,7 @@ namespace ObnoMex.Tests
     /// PrintForm's own page handler on a bitmap. libgdiplus draws Metafiles blank, so the data is checked, not pixels.
     /// </summary>
     [Collection("WinForms")]
-    public class SealTests
+    public class SealTests : IClassFixture<StandIn>
     {
         private readonly StandIn standIn;
 

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -15,7 +16,7 @@ using Xunit;
 namespace ObnoMex.Tests
 {
     [Collection("WinForms")]
-    public class StartUpTests
+    public class StartUpTests : IClassFixture<StandIn>
     {
         private readonly StandIn standIn;
 
@@ -62,7 +63,12 @@ namespace ObnoMex.Tests
             listener.Stop();
             long logLength = LogLength();
 
-            var dialogs = new Dialogs();
+            // BuildEnvironmentTask shows the message on its worker thread: close it there (Mono's X11 driver breaks on cross-thread closes).
+            var dialogs = new Dialogs((form, text) =>
+            {
+                form.BeginInvoke(new Action(() => { form.DialogResult = DialogResult.OK; form.Close(); }));
+                return null;
+            });
             CBEEEnvironment environment;
             using (dialogs) environment = Build(LaunchFile(standIn, "send_tana_data", closedPort));
 
@@ -103,7 +109,7 @@ namespace ObnoMex.Tests
         }
 
         /// <summary>A launch file of the run type pointed at the port (label_print's, with RunType and Url changed).</summary>
-        internal static string LaunchFile(StandIn standIn, string runType, int port)
+        private static string LaunchFile(StandIn standIn, string runType, int port)
         {
             var json = JObject.Parse(File.ReadAllText(standIn.LaunchFile("label_print")));
             json["RunType"] = runType;
@@ -114,7 +120,7 @@ namespace ObnoMex.Tests
         }
 
         /// <summary>BuildEnvironmentTask run as Program.Main runs it.</summary>
-        internal static CBEEEnvironment Build(string launchFile)
+        private static CBEEEnvironment Build(string launchFile)
         {
             var task = new BuildEnvironmentTask(launchFile);
             using (var monitor = new ProgressMonitorForm())

@@ -14,26 +14,12 @@ namespace ObnoMex.Tests
 {
     /// <summary>Plug-ins 005 Stock (stock_data) and 006 Tool (send_tool_data, receive_tool_data).</summary>
     [Collection("WinForms")]
-    public class StockToolTests
+    public class StockToolTests : IClassFixture<StandIn>
     {
         private const string StockItemColumnKey = "jp.co.braviza.cbee.brilarex.common.StockPreference.stockItemColumnId";
         private readonly StandIn standIn;
 
         public StockToolTests(StandIn standIn) { this.standIn = standIn; }
-        static StockToolTests()
-        {
-            var t = new System.Threading.Thread(() => {
-                while (true) {
-                    System.Threading.Thread.Sleep(5000);
-                    try {
-                        var lines = Application.OpenForms.Cast<Form>().Select(f => f.GetType().FullName + " vis=" + f.Visible + " modal=" + f.Modal + " text=" + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f)).ToList();
-                        File.AppendAllText("/tmp/scratch-jstock/watch.txt", DateTime.Now.ToString("HH:mm:ss") + " " + CurrentTest + " :: " + string.Join(" ; ", lines) + "\n");
-                    } catch (Exception e) { File.AppendAllText("/tmp/scratch-jstock/watch.txt", e.Message + "\n"); }
-                }
-            }) { IsBackground = true };
-            t.Start();
-        }
-        public static string CurrentTest;
 
         [Fact]
         public void StockJob_UpdatesQuantities_CreatesStockRows_ReportsUnknownCodes()
@@ -177,18 +163,14 @@ namespace ObnoMex.Tests
         /// <summary>Opens the stock form (answering the running-inventory warning) and clicks its receive button.</summary>
         private Dialogs RunStockForm(DialogResult warningAnswer)
         {
-            CurrentTest = "RunStockForm env";
             var environment = standIn.Environment("stock_data");
-            CurrentTest = "RunStockForm form";
             var dialogs = new Dialogs((f, text) => text == null ? (DialogResult?)null : warningAnswer);
             using (dialogs)
             using (Form form = new MainFormSelector().SelectLaunchForm(environment))
             {
                 form.Show();
                 Ui.Pump();
-                CurrentTest = "RunStockForm click";
                 Ui.Get<Button>(form, "receiveButton").PerformClick();
-                CurrentTest = "RunStockForm after click";
                 Ui.Pump();
             }
             return dialogs;

@@ -23,7 +23,7 @@ namespace ObnoMex.Tests
     /// (receive_tana_data), and the terminal settings, with the BHT1200 and BT1000 stand-ins.
     /// </summary>
     [Collection("WinForms")]
-    public class TerminalTests
+    public class TerminalTests : IClassFixture<StandIn>
     {
         private const string Bht1200 = "BHT1200HandyTerminal", Bt1000 = "BT1000HandyTerminal";
         private static readonly JObject Data = JObject.Parse(File.ReadAllText(Path.Combine(StandIn.OutDir, "standin-data.json")));

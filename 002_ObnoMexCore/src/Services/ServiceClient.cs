@@ -56,27 +56,27 @@ namespace ObnoMex.Core.Services
         public applicationConfiguration[] GetApplicationConfiguration()
         {
             // Every call passes the session id given to the constructor.
-            return applicationService.getApplicationConfiguration(sessionId);
+            return Call(() => applicationService.getApplicationConfiguration(sessionId));
         }
 
         public itemCategoryTree[] GetItemCategoryTree(int itemCategoryTreeId, int viewId)
         {
-            return this.viewService.getItemCategoryTree(this.sessionId, itemCategoryTreeId, viewId, null);
+            return Call(() => this.viewService.getItemCategoryTree(this.sessionId, itemCategoryTreeId, viewId, null));
         }
 
         public itemCategory[] GetItemCategories(int viewId)
         {
-            return this.viewService.getItemCategories(this.sessionId, viewId);
+            return Call(() => this.viewService.getItemCategories(this.sessionId, viewId));
         }
 
         public choiceListView GetChoiceList(int inventoryUserChoiceListDefinitionId)
         {
-            return this.organizationService.getChoiceList(this.sessionId, inventoryUserChoiceListDefinitionId);
+            return Call(() => this.organizationService.getChoiceList(this.sessionId, inventoryUserChoiceListDefinitionId));
         }
 
         public cbColumn[] GetColumns(int viewId, string[] columnIds) 
         {
-            var view = viewService.getColumns(sessionId, viewId, columnIds);
+            var view = Call(() => viewService.getColumns(sessionId, viewId, columnIds));
             // A null view or column list gives an empty array, never null.
             if(view == null || view.columns == null)
             {
@@ -87,38 +87,57 @@ namespace ObnoMex.Core.Services
 
         public view SearchItemsWithPager(int viewId, searchQuery query, int limit, int offset)
         {
-            return viewService.searchItemsWithPager(sessionId, viewId, query, limit, offset);
+            return Call(() => viewService.searchItemsWithPager(sessionId, viewId, query, limit, offset));
         }
 
         public bool SendInventoryDataFile(byte[] data, int viewId)
         {
-            return brilarexService.sendInventoryDataFile(sessionId, data, viewId);
+            return Call(() => brilarexService.sendInventoryDataFile(sessionId, data, viewId));
         }
 
         public bool HasCurrentInventory()
         {
             // True whenever the service returns any current inventory object.
-            return brilarexService.getCurrentInventory(this.sessionId) != null;
+            return Call(() => brilarexService.getCurrentInventory(this.sessionId)) != null;
         }
 
         public void CountUpLabelPrintCounts(int viewId, int[] recordIds)
         {
-            brilarexService.countUpLabelPrintCounts(sessionId, viewId, recordIds);
+            Call(() => brilarexService.countUpLabelPrintCounts(sessionId, viewId, recordIds));
         }
 
         public cbItem[] UpdateItems(int viewId, cbItem[] items, history history)
         {
-            return this.viewService.updateItems(sessionId, viewId, items, history);
+            return Call(() => this.viewService.updateItems(sessionId, viewId, items, history));
         }
 
         public cbItem[] CreateItems(int viewId, cbItem[] items, history history)
         {
-            return this.viewService.createItems(sessionId, viewId, items, history);
+            return Call(() => this.viewService.createItems(sessionId, viewId, items, history));
         }
         
         public string GetServiceVersion()
         {
-            return helpService.getServiceVersion();
+            return Call(() => helpService.getServiceVersion());
+        }
+
+        /// <summary>
+        /// Under Mono the HTTP transport completes a reply through the calling thread's
+        /// SynchronizationContext, so a call made on the UI thread would wait for itself; the
+        /// context is set aside for the length of the call.
+        /// </summary>
+        private static T Call<T>(Func<T> call)
+        {
+            var synchronizationContext = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return call();
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(synchronizationContext);
+            }
         }
     }
 }
