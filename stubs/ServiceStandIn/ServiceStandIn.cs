@@ -1,6 +1,6 @@
 // Stand-in for the inventory web service that ObnoMex talks to (the SOAP endpoints cbview.ws, organization.ws,
 // cbapplication.ws, brilarex.ws and help.ws under the launch file's Url). It serves only the 12 operations the
-// client calls, on 127.0.0.1, speaking the wire form of /tmp/team/WIRE.md (SOAP 1.1, plain text/xml or a gzipped
+// client calls, on 127.0.0.1, speaking the SOAP that Core's generated clients send (SOAP 1.1, plain text/xml or a gzipped
 // envelope with Content-Type application/x-gzip). Its data (views, columns, items, item categories, choice lists,
 // application configuration, the running inventory) is loaded from a JSON file and kept in memory; every change
 // (updated and created items, print counts, uploaded inventory files, histories) is written to the work folder.

@@ -187,6 +187,25 @@ namespace ObnoMex.Tests
         }
 
         [Fact]
+        public void TecPanelOpensTheLayoutSettingsAndThePreviewOfTheSavedLayout()
+        {
+            string layout = Write("tec3.lfm", "品名", "建物");
+            var environment = Environment(new TECLabelPrinterPreference { LayoutFilePath = layout }, typeof(TECLabelPrinter));
+            using (var dialogs = new Dialogs())
+            using (var form = new LabelPrintPreferenceForm(new LabelPrintController(environment).GetLabelPrintPreferenceController()))
+            {
+                form.Show();
+                var control = Ui.Get<Panel>(form, "preferencePanel").Controls[0];
+                Ui.Get<Button>(control, "layoutManageButton").PerformClick();
+                Ui.Get<Button>(control, "previewButton").PerformClick();
+                Ui.Get<ComboBox>(control, "comboBoxLayoutFile").Text = layout + ".missing";
+                Ui.Get<Button>(control, "previewButton").PerformClick();
+                Ui.Pump();
+                Assert.Equal(new[] { "品名\n建物", "品名=\n建物=", "レイアウトファイルを選択してください。" }, dialogs.Messages);
+            }
+        }
+
+        [Fact]
         public void NothingIsCountedUpWhenThereIsNoPrinterOrItFails()
         {
             // P-touch (b-PAC COM) is not installed under Mono, so the saved choice gives no printer.

@@ -17,7 +17,7 @@ namespace ObnoMex.Tests
     {
         private readonly StandIn standIn;
 
-        public ProxyTests(StandIn standIn) { this.standIn = standIn; ServicePointManager.Expect100Continue = false; }
+        public ProxyTests(StandIn standIn) { this.standIn = standIn; }
 
         [Fact]
         public void SaveAndTestSavesTheSettingsAndAsksTheVersionWithThem()

@@ -1,8 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Resources;
 using System.Text;
 using System.Threading;
@@ -104,6 +106,7 @@ namespace ObnoMex.Tests
             string message = Assert.Single(dialogs.Messages);
             Assert.Contains("棚卸テストの例外", message);
             Assert.Contains(UserPreference.GetOrCreatePreferenceFolderPath(), message);
+            Assert.EndsWith(Path.Combine("cbee-devices", "pelnonia-devices.log"), LogPath());
             byte[] log = File.ReadAllBytes(LogPath());
             Assert.Contains("InvalidDataException: 棚卸テストの例外", Encoding.UTF8.GetString(log, (int)logLength, log.Length - (int)logLength));
         }
@@ -132,7 +135,12 @@ namespace ObnoMex.Tests
             return task.Environment;
         }
 
-        private static string LogPath() { return Path.Combine(UserPreference.GetOrCreatePreferenceFolderPath(), "pelnonia-devices.log"); }
+        /// <summary>The file LogWriter writes to: it is opened once, in the preference folder of the process's first log entry.</summary>
+        private static string LogPath()
+        {
+            var logger = (TraceSource)typeof(LogWriter).GetField("logger", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return ((FileStream)((StreamWriter)((TextWriterTraceListener)logger.Listeners["FileExceptionHandler"]).Writer).BaseStream).Name;
+        }
 
         private static long LogLength() { return File.Exists(LogPath()) ? new FileInfo(LogPath()).Length : 0; }
 

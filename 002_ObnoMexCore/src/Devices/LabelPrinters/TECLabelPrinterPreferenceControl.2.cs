@@ -24,6 +24,8 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         private ComboBox comboBoxLayoutFile;
         private Label layoutFilePathLabel;
         private Button layoutFileButton;
+        private Button layoutManageButton;
+        private Button previewButton;
         private Label printerNameLabel;
         private ComboBox comboBoxPrinterName;
         private ErrorProvider errorProvider;
@@ -141,6 +143,8 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.comboBoxLayoutFile = new ComboBox();
             this.layoutFilePathLabel = new Label();
             this.layoutFileButton = new Button();
+            this.layoutManageButton = new Button();
+            this.previewButton = new Button();
             this.printerNameLabel = new Label();
             this.comboBoxPrinterName = new ComboBox();
             this.errorProvider = new ErrorProvider(this.components);
@@ -173,7 +177,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.comboBoxLayoutFile.FormattingEnabled = true;
             this.comboBoxLayoutFile.Location = new System.Drawing.Point(120, 69);
             this.comboBoxLayoutFile.Name = "comboBoxLayoutFile";
-            this.comboBoxLayoutFile.Size = new System.Drawing.Size(279, 20);
+            this.comboBoxLayoutFile.Size = new System.Drawing.Size(147, 20);
             this.comboBoxLayoutFile.TabIndex = 5;
             this.comboBoxLayoutFile.TextChanged += new System.EventHandler(this.comboBoxLayoutFile_TextChanged);
             // 
@@ -220,6 +224,28 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // 
             this.errorProvider.ContainerControl = this;
             // 
+            // layoutManageButton
+            // 
+            this.layoutManageButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.layoutManageButton.Location = new System.Drawing.Point(273, 67);
+            this.layoutManageButton.Name = "layoutManageButton";
+            this.layoutManageButton.Size = new System.Drawing.Size(62, 23);
+            this.layoutManageButton.TabIndex = 8;
+            this.layoutManageButton.Text = "設定(&S)";
+            this.layoutManageButton.UseVisualStyleBackColor = true;
+            this.layoutManageButton.Click += new System.EventHandler(this.layoutManageButton_Click);
+            // 
+            // previewButton
+            // 
+            this.previewButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.previewButton.Location = new System.Drawing.Point(339, 67);
+            this.previewButton.Name = "previewButton";
+            this.previewButton.Size = new System.Drawing.Size(62, 23);
+            this.previewButton.TabIndex = 9;
+            this.previewButton.Text = "プレビュー";
+            this.previewButton.UseVisualStyleBackColor = true;
+            this.previewButton.Click += new System.EventHandler(this.previewButton_Click);
+            // 
             // cutCheck
             // 
             this.cutCheck.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -236,6 +262,8 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Controls.Add(this.cutCheck);
+            this.Controls.Add(this.previewButton);
+            this.Controls.Add(this.layoutManageButton);
             this.Controls.Add(this.layoutFileButton);
             this.Controls.Add(this.comboBoxLayoutFile);
             this.Controls.Add(this.layoutFilePathLabel);
