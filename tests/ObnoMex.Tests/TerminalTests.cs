@@ -7,7 +7,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using ObnoMex.Core.Devices.HandyTerminals;
