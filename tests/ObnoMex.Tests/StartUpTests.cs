@@ -1,7 +1,5 @@
-using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -65,14 +63,17 @@ namespace ObnoMex.Tests
             listener.Stop();
             long logLength = LogLength();
 
-            // BuildEnvironmentTask shows the message on its worker thread: close it there (Mono's X11 driver breaks on cross-thread closes).
-            var dialogs = new Dialogs((form, text) =>
+            // The task shows its message on the thread it runs on. On a worker thread (as in Program.Main) that message box
+            // now and then deadlocks Mono's X11 driver against the test's thread, so RunAsync runs on the test's thread.
+            var task = new BuildEnvironmentTask(LaunchFile(standIn, "send_tana_data", closedPort));
+            var dialogs = new Dialogs();
+            using (dialogs)
+            using (var monitor = new ProgressMonitorForm())
             {
-                form.BeginInvoke(new Action(() => { form.DialogResult = DialogResult.OK; form.Close(); }));
-                return null;
-            });
-            CBEEEnvironment environment;
-            using (dialogs) environment = Build(LaunchFile(standIn, "send_tana_data", closedPort));
+                monitor.Show();
+                typeof(BuildEnvironmentTask).GetMethod("RunAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(task, new object[] { monitor });
+            }
+            var environment = task.Environment;
 
             // Program.Main goes on only when the application preference was read.
             Assert.Null(environment.ApplicationPreference);
