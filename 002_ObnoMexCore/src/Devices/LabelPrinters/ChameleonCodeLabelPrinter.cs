@@ -18,23 +18,17 @@ namespace ObnoMex.Core.Devices.LabelPrinters
     /// 印刷前に未採番の物品へカメレオンコード番号を採番(ChameleonCodeUpdateTask)し、
     /// 番号から作ったカメレオンコードをシールに印刷する。
     /// 番号の列はサーバ設定 chameleonCodeColumnId で指定する。
+    /// 物品名の最大長と用紙・シールレイアウトの設定、レイアウトはFullScanCodeのものを使う。
     /// </summary>
-    public class ChameleonCodeLabelPrinter : LabelPrinter
+    public class ChameleonCodeLabelPrinter : FullScanCodeLabelPrinter
     {
         private readonly string LABEL_PRINTER_NAME = "カメレオンコード";
         private readonly string CC_PUBLICATION_DLL = "CcPublicationDll.dll";
         private static readonly string CHAMELEON_CODE_COLUMN_ID = ApplicationPreference.BRILAREX_CONFIGURATION_PREFIX + "chameleonCodeColumnId";
 
-        private FullScanCodeLabelPrinterPreferenceControl preferenceControl;
-
         public ChameleonCodeLabelPrinter(CBEEEnvironment environment)
             : base(environment)
         {
-            // 物品名の最大長と用紙・シールレイアウトはFullScanCodeと同じ設定を使う
-            if (LabelPrinterPreference == null)
-            {
-                LabelPrinterPreference = new FullScanCodeLabelPrinterPreference();
-            }
         }
 
         /// <summary>
@@ -57,29 +51,6 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             return File.Exists(Path.Combine(OSHelper.GetExecutingAssemblyLocation(), CC_PUBLICATION_DLL))
                 && new ChameleonCodePrintSettingXml().Exists()
                 && GetChameleonCodeColumn() != null;
-        }
-
-        /// <summary>
-        /// 環境設定フォームのコントロール
-        /// </summary>
-        public override UserControl PreferenceFormControl
-        {
-            get
-            {
-                if (preferenceControl == null)
-                {
-                    preferenceControl = new FullScanCodeLabelPrinterPreferenceControl(LabelPrinterPreference as FullScanCodeLabelPrinterPreference);
-                }
-                return preferenceControl;
-            }
-        }
-
-        /// <summary>
-        /// サービスから取得した項目からレーベルレイアウトを返す(管理番号、物品名)
-        /// </summary>
-        public override LabelLayout GetLabelLayout(cbColumn[] serviceColumns)
-        {
-            return new FullScanCodeLabelLayout(serviceColumns);
         }
 
         /// <summary>
@@ -160,25 +131,6 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             ApplicationPreference preference = Environment.ApplicationPreference;
             string columnId = preference == null ? null : preference.GetStringConfigurationValue(CHAMELEON_CODE_COLUMN_ID, null);
             return Environment.ViewColumns.FirstOrDefault(c => c.columnId == columnId);
-        }
-
-        /// <summary>
-        /// 物品名を設定された文字数（最大値）に整える
-        /// </summary>
-        internal string Truncate(string label)
-        {
-            if (string.IsNullOrEmpty(label))
-            {
-                return string.Empty;
-            }
-
-            FullScanCodeLabelPrinterPreference labelPrinterPreference = LabelPrinterPreference as FullScanCodeLabelPrinterPreference;
-            if (labelPrinterPreference == null || labelPrinterPreference.ItemNameMaxLength == 0 || label.Length <= labelPrinterPreference.ItemNameMaxLength)
-            {
-                return label;
-            }
-
-            return label.Substring(0, labelPrinterPreference.ItemNameMaxLength);
         }
     }
 }
