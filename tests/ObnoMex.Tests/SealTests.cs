@@ -84,7 +84,7 @@ namespace ObnoMex.Tests
         public void SealLayoutEditsAndSavesANamedLayout()
         {
             File.WriteAllText(SettingPath, "not xml"); // Prepare replaces an unreadable file by one with a default paper
-            Metafile code = null;
+            Size codeSize = Size.Empty;
             var messages = ClickPreferenceButton("sealLayoutButton", (form, text) =>
             {
                 if (form.GetType().Name == "FormNameInput")
@@ -98,7 +98,7 @@ namespace ObnoMex.Tests
                     // no paper chosen by hand: a new layout starts on the first paper
                     Ui.Get<NumericUpDown>(form, "nudCellSize").Value = 8;
                     Ui.Get<RadioButton>(form, "rbtCodeVertical").Checked = true;
-                    code = (Metafile)typeof(ImageObject).GetField("Image", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ui.Get<SealLayout>(form, "m_slSelected").code);
+                    codeSize = ((Metafile)typeof(ImageObject).GetField("Image", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ui.Get<SealLayout>(form, "m_slSelected").code)).Size;
                     Ui.Get<Button>(form, "btnSave").PerformClick();
                     Ui.Get<Button>(form, "btnOk").PerformClick();
                 }));
@@ -107,7 +107,7 @@ namespace ObnoMex.Tests
 
             Assert.Empty(messages);
             // the preview's code: the example value's 12 x 12 cells and a quiet zone of 1 cell, 8 pixels each
-            Assert.Equal(new Size(112, 112), code.Size);
+            Assert.Equal(new Size(112, 112), codeSize);
             var setting = ReadSetting();
             var seal = Assert.Single(setting.SealLayoutList);
             Assert.Equal("シールA", seal.Name);
