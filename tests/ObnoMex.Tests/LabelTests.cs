@@ -187,21 +187,23 @@ namespace ObnoMex.Tests
         }
 
         [Fact]
-        public void TecPanelOpensTheLayoutSettingsAndThePreviewOfTheSavedLayout()
+        public void TecPanelOpensTheLayoutSettingsAndThePreviewOfTheTypedLayout()
         {
-            string layout = Write("tec3.lfm", "品名", "建物");
-            var environment = Environment(new TECLabelPrinterPreference { LayoutFilePath = layout }, typeof(TECLabelPrinter));
+            // The saved layout is not the one in the box: the buttons load what the box shows, unsaved.
+            var environment = Environment(new TECLabelPrinterPreference { LayoutFilePath = Write("tec3.lfm", "品名", "建物") }, typeof(TECLabelPrinter));
+            string layout = Write("tec4.lfm", "棚番号");
             using (var dialogs = new Dialogs())
             using (var form = new LabelPrintPreferenceForm(new LabelPrintController(environment).GetLabelPrintPreferenceController()))
             {
                 form.Show();
                 var control = Ui.Get<Panel>(form, "preferencePanel").Controls[0];
+                Ui.Get<ComboBox>(control, "comboBoxLayoutFile").Text = layout;
                 Ui.Get<Button>(control, "layoutManageButton").PerformClick();
                 Ui.Get<Button>(control, "previewButton").PerformClick();
                 Ui.Get<ComboBox>(control, "comboBoxLayoutFile").Text = layout + ".missing";
                 Ui.Get<Button>(control, "previewButton").PerformClick();
                 Ui.Pump();
-                Assert.Equal(new[] { "品名\n建物", "品名=\n建物=", "レイアウトファイルを選択してください。" }, dialogs.Messages);
+                Assert.Equal(new[] { "棚番号", "棚番号=", "レイアウトファイルを選択してください。" }, dialogs.Messages);
             }
         }
 

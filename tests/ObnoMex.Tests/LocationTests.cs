@@ -148,7 +148,6 @@ namespace ObnoMex.Tests
         public void LayerBarcodeLabelsListAndPrintTheSeparatedManagedNumber()
         {
             string layout = Path.Combine(standIn.Dir("layouts"), "layer.lfm");
-            File.WriteAllText(layout, "_棚番号\n棚番号\n建物\n");
             var preference = UserPreference.Load();
             preference.LabelPrintersPreference.SelectedLabelPrinterTypeWrapper = typeof(TECLabelPrinter);
             preference.LabelPrintersPreference.LabelPrinterPreferences.RemoveAll(p => p is TECLabelPrinterPreference);
@@ -156,23 +155,38 @@ namespace ObnoMex.Tests
             preference.LabelPrintersPreference.PrintSelectedOnly = false;
             preference.Save();
             string output = Path.Combine(standIn.Dir("printer"), "BCPControl.txt");
-            int printed = File.Exists(output) ? File.ReadAllLines(output).Length : 0;
-            string[] headers = null, first = null;
 
-            var messages = Run("layer_barcode_data", null, form =>
+            // The derived column takes its value from the view's managed number, also when the layout names it alone.
+            foreach (bool withManagedNumber in new[] { true, false })
             {
-                var list = Ui.Get<ListView>(form, "dataList");
-                headers = list.Columns.Cast<ColumnHeader>().Select(h => h.Text).ToArray();
-                first = list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
-                Click(form, "printButton");
-            });
+                File.WriteAllText(layout, withManagedNumber ? "_棚番号\n棚番号\n建物\n" : "_棚番号\n建物\n");
+                int printed = File.Exists(output) ? File.ReadAllLines(output).Length : 0;
+                string[] headers = null, first = null;
 
-            Assert.Empty(messages);
-            Assert.Equal(new[] { "棚番号", "建物", "_棚番号" }, headers);
-            Assert.Equal(new[] { "S001", "本社ビル", "-S001" }, first);
-            var labels = File.ReadAllLines(output).Skip(printed).ToArray();
-            Assert.Equal(6, labels.Length);
-            Assert.Equal("_棚番号=-S006\t棚番号=S006\t建物=第二工場", labels.Last());
+                var messages = Run("layer_barcode_data", null, form =>
+                {
+                    var list = Ui.Get<ListView>(form, "dataList");
+                    headers = list.Columns.Cast<ColumnHeader>().Select(h => h.Text).ToArray();
+                    first = list.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+                    Click(form, "printButton");
+                });
+
+                Assert.Empty(messages);
+                var labels = File.ReadAllLines(output).Skip(printed).ToArray();
+                Assert.Equal(6, labels.Length);
+                if (withManagedNumber)
+                {
+                    Assert.Equal(new[] { "棚番号", "建物", "_棚番号" }, headers);
+                    Assert.Equal(new[] { "S001", "本社ビル", "-S001" }, first);
+                    Assert.Equal("_棚番号=-S006\t棚番号=S006\t建物=第二工場", labels.Last());
+                }
+                else
+                {
+                    Assert.Equal(new[] { "建物", "_棚番号" }, headers);
+                    Assert.Equal(new[] { "本社ビル", "-S001" }, first);
+                    Assert.Equal("_棚番号=-S006\t建物=第二工場", labels.Last());
+                }
+            }
         }
 
         // ---- helpers ----

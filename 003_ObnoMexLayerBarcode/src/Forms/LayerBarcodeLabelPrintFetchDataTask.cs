@@ -64,9 +64,9 @@ namespace ObnoMex.LayerBarcode.Forms
         /// </summary>
         protected LabelPrintDataTable AddSubManagedNumbers(LabelPrintDataTable labelPrintDataTable)
         {
-            // Looks only at the columns passed in. If the label layout did not include the managed
-            // number column, no prefixed values or barcodes are added.
-            var managedNumberColumn = labelPrintDataTable.Columns.FirstOrDefault(c => c.type.typeId == 12);
+            // Looks for the managed number column among the view's columns, as the controller does,
+            // so the prefixed values are added even when the label layout names only the derived column.
+            var managedNumberColumn = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == 12);
             if (managedNumberColumn == null)
             {
 

@@ -31,7 +31,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 return;
             }
 
-            BCPControlWrapper bcpControl = new BCPControlWrapper(printerPreference);
+            BCPControlWrapper bcpControl = new BCPControlWrapper((TECLabelPrinterPreference)GetPreference());
             long result = bcpControl.LoadLfmFile();
             if (result > 0)
             {
@@ -46,15 +46,14 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         // プレビューを開く
         private void previewButton_Click(object sender, EventArgs e)
         {
-            // Same layout check as the settings button. This method uses the path in the box,
-            // while BCPControlWrapper is given the stored preference.
+            // Same layout check as the settings button; both load the layout in the box.
             if (String.IsNullOrEmpty(this.comboBoxLayoutFile.Text) || !File.Exists(this.comboBoxLayoutFile.Text))
             {
                 CBEEMessageBox.ShowInformation(Messages.Message00075);
                 return;
             }
 
-            BCPControlWrapper bcpControl = new BCPControlWrapper(printerPreference);
+            BCPControlWrapper bcpControl = new BCPControlWrapper((TECLabelPrinterPreference)GetPreference());
             long result = bcpControl.LoadLfmFile();
             if (result > 0)
             {
