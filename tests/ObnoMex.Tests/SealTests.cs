@@ -187,6 +187,17 @@ namespace ObnoMex.Tests
 
             Assert.Equal(new[] { "先にシールレイアウトと用紙登録を行って下さい" }, messages);
             Assert.Empty(ReadSetting().SealLayoutList);
+
+            // A stored layout that was never chosen (LastLauoutIndex 0) leaves the combo empty: OK prints nothing.
+            WriteSetting(new Setting { LayoutList = { Paper() }, SealLayoutList = { new SealLayout { Name = "seal", PaperLayout = Paper() } } });
+            Exception error = null;
+            messages = PrintFromLabelPrintForm(typeof(FullScanCodeLabelPrinter), form =>
+            {
+                try { Ui.Get<Button>(form, "btnOk").PerformClick(); } catch (Exception e) { error = e; }
+                return DialogResult.Cancel;
+            });
+            Assert.Null(error);
+            Assert.Empty(messages);
         }
 
         [Fact]

@@ -326,6 +326,10 @@ namespace CodeImageCreater
         {
             // m_slPrint is the layout that document_PrintPage reads. The preview keeps using
             // m_slSelected.
+            if (cmbSealSetting.SelectedIndex < 0)
+            {
+                return;
+            }
             m_slPrint = AppSetting.Settings.SealLayoutList[cmbSealSetting.SelectedIndex].CopyTo();
 
             PrintDocument printDocument = new PrintDocument();
@@ -513,12 +517,13 @@ namespace CodeImageCreater
                                             float ratio = GetPrintImageRatio(img);
 
                                             // The extra image is sized from the stored layout
-                                            // Size, not from the loaded image.
+                                            // Size, not from the loaded image, turned with the
+                                            // image as in the preview.
                                             RectangleF rc = new RectangleF(
                                                 cx,
                                                 cy,
-                                                m_slPrint.imgsetting.Size.Width / ratio,
-                                                m_slPrint.imgsetting.Size.Height / ratio);
+                                                (image.IsRotate ? m_slPrint.imgsetting.Size.Height : m_slPrint.imgsetting.Size.Width) / ratio,
+                                                (image.IsRotate ? m_slPrint.imgsetting.Size.Width : m_slPrint.imgsetting.Size.Height) / ratio);
                                             e.Graphics.DrawImage(img, rc);
                                         }
                                     }
