@@ -79,7 +79,7 @@ namespace CodeImageCreater
             }
             this.btnReset.Enabled = false;
             SetSealLayoutComboBox(AppSetting.Settings.LastLauoutIndex);
-            if (cmbSealSetting.SelectedIndex == 0)
+            if (cmbSealSetting.SelectedIndex <= 0)
             {
                 this.cmbPaperLayout.SelectedIndex = 0;
             }
@@ -243,9 +243,9 @@ namespace CodeImageCreater
             //2
             SetTextSetting(uc_ts2, 1);
 
-            if (cmbPaperLayout.Items.IndexOf(m_slSelected.PaperLayout.LayoutName)>=0)
+            if (cmbPaperLayout.Items.IndexOf(NameLocalize(m_slSelected.PaperLayout.LayoutName))>=0)
             {
-                this.cmbPaperLayout.SelectedItem = m_slSelected.PaperLayout.LayoutName;
+                this.cmbPaperLayout.SelectedItem = NameLocalize(m_slSelected.PaperLayout.LayoutName);
             }
             m_bUpdating = false;
 
@@ -425,7 +425,7 @@ namespace CodeImageCreater
                     // which is also the highest one.
                     this.StartBasePointOfDragTarget = io.BasePoint;
                     this.StartMousePointToDrag = e.Location;
-                    this.StartSizeOfDragTarget = io.Image.Size;
+                    this.StartSizeOfDragTarget = (it == ImageTarget.image) ? m_slSelected.imgsetting.Size : io.Image.Size;
                 }
             }
         }
@@ -464,8 +464,10 @@ namespace CodeImageCreater
                     {
                         using (FileStream fs = new FileStream(m_slSelected.imgsetting.Path, FileMode.Open, FileAccess.Read))
                         {
-                            Bitmap bmp = (Bitmap)(Image.FromStream(fs));
-                            sztImage = bmp.Size;
+                            using (Bitmap bmp = (Bitmap)(Image.FromStream(fs)))
+                            {
+                                sztImage = bmp.Size;
+                            }
                         }
                     }
                     catch (Exception err)
@@ -633,7 +635,10 @@ namespace CodeImageCreater
                 {
                     using (FileStream fs = new FileStream(m_slSelected.BgImagePath, FileMode.Open, FileAccess.Read))
                     {
-                        g.DrawImage(Image.FromStream(fs), 0, 0, (int)(m_slSelected.PaperLayout.SealWidth * 10), (int)(m_slSelected.PaperLayout.SealHeight * 10));
+                        using (Image bgImage = Image.FromStream(fs))
+                        {
+                            g.DrawImage(bgImage, 0, 0, (int)(m_slSelected.PaperLayout.SealWidth * 10), (int)(m_slSelected.PaperLayout.SealHeight * 10));
+                        }
                     }
                 }
 
