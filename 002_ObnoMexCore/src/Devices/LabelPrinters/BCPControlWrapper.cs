@@ -143,18 +143,19 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         public void WaitForPortBufferCleared()
         {
             long result = 0;
-            // Polling runs only for COM ports, and the loop has no timeout or result check, so it
-            // spins until the count reaches 0.
+            // Polling runs only for COM ports, and the loop spins until the count reaches 0 or the
+            // communication timeout elapses.
             if (this.bcpControl.PortSetting.StartsWith("COM"))
             {
                 // プリンタの内部で送信中のデータが無くなるまで待つ（COM接続の場合のみ）
                 int sendBuffCount = 0;
+                System.Diagnostics.Stopwatch stopwatch = System.Diagnostics.Stopwatch.StartNew();
 
                 do
                 {
                     this.bcpControl.GetSendBuffCount(out sendBuffCount, out result);
                 }
-                while (sendBuffCount > 0); // データが０の時、現在送信中のデータはない
+                while (sendBuffCount > 0 && stopwatch.Elapsed.TotalSeconds < RECEIVE_TIMEOUT); // データが０の時、現在送信中のデータはない
             }
         }
 
