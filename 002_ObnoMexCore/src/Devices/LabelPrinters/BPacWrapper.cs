@@ -64,8 +64,9 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
         /// <summary>
         /// Prints one label per record. After each index listed in cutPositions, EndPrint closes
-        /// the job so the batch is cut there. For example, with five records and cutPositions {1},
-        /// records 0 and 1 end one job and 2 to 4 print in the job closed by the finally block.
+        /// the job so the batch is cut there, and StartPrint opens the next. For example, with five
+        /// records and cutPositions {1}, records 0 and 1 end one job and 2 to 4 print in the job
+        /// closed by the finally block.
         /// </summary>
         public void Print(PrintItemRecord[] printItemRecords, cbColumn[] columns, PTouchLabelPrinterPreference preference, int[] cutPositions)
         {
@@ -95,6 +96,10 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                     if (cutPositions.Contains(i))
                     {
                         document.EndPrint();
+                        if (i < printItemRecords.Length - 1)
+                        {
+                            document.StartPrint(string.Empty, bpac.PrintOptionConstants.bpoDefault);
+                        }
                     }
                 }
             }
