@@ -1,8 +1,10 @@
 // Stand-in for TEC.BCP.Windows.Components.BCPControl, the TEC label printer control
 // (TEC.BCP.Windows.Components.BCPControl.dll). A layout (.lfm) here is a plain text file with one
 // object name per line (blank lines and lines starting with '#' are skipped); see example.lfm.
-// Each issued label is appended as one line "name=value<TAB>name=value..." to BCPControl.txt in
-// $OBNOMEX_PRINTER_OUT (or <temp>/obnomex-printer when unset). Results: 0 = done, > 0 = error.
+// Each issued label is appended as one line "name=value<TAB>name=value..." (a cut as the line
+// "--- cut": cut interval 0 cuts after each copy, 1 after the last copy, 2 never) to
+// BCPControl.txt in $OBNOMEX_PRINTER_OUT (or <temp>/obnomex-printer when unset). Results: 0 = done,
+// > 0 = error.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -78,8 +80,9 @@ namespace TEC.BCP.Windows.Components
                 result = ERROR_PORT_NOT_OPEN;
                 return;
             }
-            string line = string.Join("\t", objects.Select(o => o.Key + "=" + o.Value));
-            File.AppendAllText(OutputFilePath, string.Concat(Enumerable.Repeat(line + Environment.NewLine, count)));
+            string line = string.Join("\t", objects.Select(o => o.Key + "=" + o.Value)) + Environment.NewLine;
+            string cut = "--- cut" + Environment.NewLine;
+            File.AppendAllText(OutputFilePath, string.Concat(Enumerable.Repeat(cutInterval == 0 ? line + cut : line, count)) + (cutInterval == 1 ? cut : string.Empty));
             status = "00";
             result = RESULT_OK;
         }

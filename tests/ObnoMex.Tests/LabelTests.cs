@@ -56,6 +56,7 @@ namespace ObnoMex.Tests
                 "管理番号=A0002-2\t管理番号(RFID)=C0BAA00002D42FFFFFFFFFFF\t品名=液晶モニター\t在庫数=4\t最終棚卸日時=",
                 "管理番号=A0003\t管理番号(RFID)=C0BAA00003FFFFFFFFFFFFFF\t品名=事務用チェア\t在庫数=12\t最終棚卸日時=",
                 "管理番号=A0006\t管理番号(RFID)=C0BAA00006FFFFFFFFFFFFFF\t品名=プロジェクター\t在庫数=1\t最終棚卸日時=2023/09/30 15:00",
+                "--- cut", // with the cutter on, the batch is cut once, after its last label
             }, labels);
             var after = Counts();
             Assert.All(Enumerable.Range(1, 8), id => Assert.Equal(before[id] + (FoundIds.Contains(id) ? 1 : 0), after[id]));

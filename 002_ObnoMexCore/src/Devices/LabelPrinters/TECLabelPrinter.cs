@@ -103,7 +103,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 }
                 else
                 {
-                    bcpControl.Issue(1, 0);
+                    bcpControl.Issue(1, 2);
                 }
             }
             // Waits for the port buffer to empty before closing, so queued labels are not dropped.
