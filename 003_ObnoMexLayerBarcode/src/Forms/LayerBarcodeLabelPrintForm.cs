@@ -171,6 +171,11 @@ namespace ObnoMex.LayerBarcode.Forms
             {
                 CBEEMessageBox.ShowError(exp.Message);
                 dataList.Columns.Clear();
+                if (labelPrintDataTable != null)
+                {
+                    DisplayPrintData(labelPrintDataTable);
+                    SetEnablePrintButton();
+                }
             }
         }
 
