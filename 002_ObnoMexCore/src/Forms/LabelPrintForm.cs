@@ -167,6 +167,11 @@ namespace ObnoMex.Core.Forms
             {
                 CBEEMessageBox.ShowError(exp.Message);
                 dataList.Columns.Clear();
+                if (labelPrintDataTable != null)
+                {
+                    DisplayPrintData(labelPrintDataTable);
+                    SetEnablePrintButton();
+                }
             }
         }
 
