@@ -38,10 +38,9 @@ namespace ObnoMex.Core.Forms
 
             monitor.BeginTask(7);
 
-            // Despite the name, this is false when some category level has no checked node. In
-            // that case no master file is written, nothing is sent, and only the error message is
-            // set.
-            if(!HasEmptyLayerInTreeNodes(nodes))
+            // When some category level has no checked node, no master file is written, nothing is
+            // sent, and only the error message is set.
+            if(!AllLayersHaveCheckedNodes(nodes))
             {
                 ErrorMessage = Messages.Message00097; // 送信可能な棚が存在しません
                 return;
@@ -186,7 +185,7 @@ namespace ObnoMex.Core.Forms
         /// True only when every level from 0 to definition.Length-1 has at least one checked node.
         /// With no levels defined it is true.
         /// </summary>
-        internal bool HasEmptyLayerInTreeNodes(TreeNodeCollection nodes)
+        internal bool AllLayersHaveCheckedNodes(TreeNodeCollection nodes)
         {
             var definition = Environment.ItemCategoryForInventory.itemCategoryDefinition;
             for (var i = 0; i < definition.Length; i++)
