@@ -74,16 +74,16 @@ namespace ObnoMex.Stock.Forms
         public void ValidateColumns()
         {
             StockPluginPreference preference = new StockPluginPreference(this.environment);
-            var targetColumn = this.environment.ViewColumns.Where(col => col.type.typeId == 12).Any();
-            if(!targetColumn) 
+            var columnExists = this.environment.ViewColumns.Where(col => col.type.typeId == 12).Any();
+            if(!columnExists) 
             {
                 throw new Exception(Messages.Message00012);
             }
 
             if(!string.IsNullOrEmpty(preference.GetStockTableBranchNumberColumnId())) 
             {
-                targetColumn = this.environment.ViewColumns.Where(col => col.type.typeId == 9).Any();
-                if (!targetColumn)
+                columnExists = this.environment.ViewColumns.Where(col => col.type.typeId == 9).Any();
+                if (!columnExists)
                 {
                     throw new Exception(Messages.Message00012);
                 }
@@ -92,8 +92,8 @@ namespace ObnoMex.Stock.Forms
             string columnId = preference.GetStockItemColumnId();
             if(!string.IsNullOrEmpty(columnId))
             {
-                targetColumn = this.environment.ViewColumns.Where(col => col.columnId == columnId).Any();
-                if(!targetColumn)
+                columnExists = this.environment.ViewColumns.Where(col => col.columnId == columnId).Any();
+                if(!columnExists)
                 {
                     throw new Exception(Messages.Message00012);
                 }

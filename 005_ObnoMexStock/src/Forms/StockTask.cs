@@ -115,27 +115,27 @@ namespace ObnoMex.Stock.Forms
             var separator = Environment.ApplicationPreference.SeperatorCharactorOfInventory;
 
             var columns = serviceClient.GetColumns(Environment.CBLaunchFile.ViewId, null);
-            // The system code column is picked by the "_c0" id suffix, the branch column by type
-            // id 12 and the code column by type id 9. If no column matches, the array holds a
-            // null.
+            // The system code column is picked by the "_c0" id suffix, the managed number column by
+            // type id 12 and the branch number column by type id 9. If no column matches, the array
+            // holds a null.
             var systemInfoCodeColumn = columns.FirstOrDefault(col => col.columnId.EndsWith("_c0"));
-            var branchNumberColumn = columns.FirstOrDefault(col => col.type.typeId == 12);
+            var managedNumberColumn = columns.FirstOrDefault(col => col.type.typeId == 12);
             var stockItemColumn = columns.FirstOrDefault(col => col.columnId == this.preference.GetStockItemColumnId());
-            cbColumn[] resultColumns = new[] { systemInfoCodeColumn, branchNumberColumn, stockItemColumn };
+            cbColumn[] resultColumns = new[] { systemInfoCodeColumn, managedNumberColumn, stockItemColumn };
             // 管理番号の列があれば結果列に追加する
-            var codeColumn = columns.FirstOrDefault(col => col.type.typeId == 9);
-            var codeColumnId = string.Empty;
-            if (codeColumn != null)
+            var branchNumberColumn = columns.FirstOrDefault(col => col.type.typeId == 9);
+            var branchNumberColumnId = string.Empty;
+            if (branchNumberColumn != null)
             {
-                codeColumnId = codeColumn.columnId;
-                resultColumns = resultColumns.Concat(new[] { codeColumn }).ToArray();
+                branchNumberColumnId = branchNumberColumn.columnId;
+                resultColumns = resultColumns.Concat(new[] { branchNumberColumn }).ToArray();
             }
 
             // A single equals condition carries every managed number from the file, so one search
             // covers the whole log.
             var conditions = new[] {
                 CreateEqualsSearchCondition(
-                    branchNumberColumn,
+                    managedNumberColumn,
                     fileRecords.Select((r) => r.GetManagedNumber(separator)).ToArray())
             };
             var searchQuery = new searchQuery()
@@ -153,7 +153,7 @@ namespace ObnoMex.Stock.Forms
             }
             foreach (cbItem item in itemsView.items)
             {
-                var dbRecord = new ItemRecord(item, separator, codeColumnId);
+                var dbRecord = new ItemRecord(item, separator, branchNumberColumnId);
                 // The lookup key is the full code of the database item, which must equal the file
                 // record's Code exactly. Items that match no file code are dropped.
                 var matchingFileRecord = fileRecords.FirstOrDefault((r) => r.Code == dbRecord.GetFullManagedNumber());
