@@ -250,23 +250,23 @@ namespace ObnoMex.Location.Forms
 
             if (locationReadTimestampColumn != null)
             {
-                var cbCell_c4 = item.cells.FirstOrDefault(c => c.columnId == locationReadTimestampColumn.columnId);
-                if (cbCell_c4 != null)
+                var readTimestampCell = item.cells.FirstOrDefault(c => c.columnId == locationReadTimestampColumn.columnId);
+                if (readTimestampCell != null)
                 {
                     // The scan time is written as "yyyy-MM-dd HH:mm:ss", the same format
                     // CreateHistory uses for the history entry.
-                    cbCell_c4.value = DateHelper.Format(inventoryResultRecord.CreatedAt, "yyyy-MM-dd HH':'mm':'ss");
-                    cbCells.Add(cbCell_c4);
+                    readTimestampCell.value = DateHelper.Format(inventoryResultRecord.CreatedAt, "yyyy-MM-dd HH':'mm':'ss");
+                    cbCells.Add(readTimestampCell);
                 }
             }
 
             if (locationReadUserColumn != null)
             {
-                var cbCell_c5 = item.cells.FirstOrDefault(c => c.columnId == locationReadUserColumn.columnId);
-                if (cbCell_c5 != null)
+                var readUserCell = item.cells.FirstOrDefault(c => c.columnId == locationReadUserColumn.columnId);
+                if (readUserCell != null)
                 {
-                    cbCell_c5.value = inventoryResultRecord.Operator;
-                    cbCells.Add(cbCell_c5);
+                    readUserCell.value = inventoryResultRecord.Operator;
+                    cbCells.Add(readUserCell);
                 }
             }
 
@@ -322,7 +322,7 @@ namespace ObnoMex.Location.Forms
             formatedDate = DateHelper.Format(date, "yyyy-MM-dd HH':'mm':'ss");
 
             // The history records the operator under "c4" and the read time under "c5". These ids
-            // are fixed here and are not the cbCell_c4/cbCell_c5 columns found from the
+            // are fixed here and are not the read-time and reader columns found from the
             // preferences in ReplaceFromInventoryRecord.
             var cbCell_c4 = new cbCell() { columnId = "c4", value = userName };
             var cbCell_c5 = new cbCell() { columnId = "c5", value = formatedDate };

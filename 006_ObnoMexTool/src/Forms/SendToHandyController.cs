@@ -145,7 +145,7 @@ namespace ObnoMex.Tool.Forms
             string[] additionalToolColumnIds = this.GetAdditionalColumnIds(columns);
 
             // 棚卸しマスターの作成は必要なカラムだけ絞り込みたい
-            IEnumerable<cbColumn> csvdColumns = columns
+            IEnumerable<cbColumn> masterColumns = columns
                 .Where(c => c.type.typeId == CBEEConstants.CBType.ICON
                     || c.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER
                     || c.columnId.EndsWith(ItemRecord.COLUMN_ID_SUFFIX_NAME)
@@ -154,7 +154,7 @@ namespace ObnoMex.Tool.Forms
 
             return new searchQuery
             {
-                columns = csvdColumns.ToArray(),
+                columns = masterColumns.ToArray(),
             };
         }
 
