@@ -102,30 +102,30 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         {
             // Columns are matched by suffix of their column id; if no column ends in "c0" this
             // entry is null and goes into the query as null.
-            cbColumn columnManagementNumber = environment.ViewColumns.FirstOrDefault(c =>
+            cbColumn columnItemId = environment.ViewColumns.FirstOrDefault(c =>
                 c.columnId.EndsWith("c0"));
 
             cbColumn columnChameleonCode = environment.ViewColumns.FirstOrDefault(c =>
                 c.columnId == chameleonCodeColumnId);
 
-            cbColumn columnLastAccessTime = environment.ViewColumns.FirstOrDefault(c =>
+            cbColumn columnManagedNumber = environment.ViewColumns.FirstOrDefault(c =>
                 c.columnId.EndsWith("c1"));
 
-            // The update-time column is picked by type id 9 and is optional; when absent the
+            // The branch number column is picked by type id 9 and is optional; when absent the
             // results are ordered by the "c1" column alone.
-            cbColumn columnUpdateTime = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == 9);
+            cbColumn columnBranchNumber = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == 9);
 
             var columns = new System.Collections.Generic.List<cbColumn>();
-            columns.Add(columnLastAccessTime);
+            columns.Add(columnManagedNumber);
 
-            if (columnUpdateTime != null)
+            if (columnBranchNumber != null)
             {
-                columns.Add(columnUpdateTime);
+                columns.Add(columnBranchNumber);
             }
 
             searchQuery query = new searchQuery
             {
-                columns = new cbColumn[] { columnManagementNumber, columnChameleonCode },
+                columns = new cbColumn[] { columnItemId, columnChameleonCode },
                 orderBy = columns.ToArray()
             };
 

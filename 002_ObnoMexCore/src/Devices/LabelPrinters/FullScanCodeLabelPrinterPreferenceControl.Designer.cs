@@ -15,21 +15,21 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
         private void InitializeComponent()
         {
-            this.layoutFilePathLabel = new System.Windows.Forms.Label();
+            this.itemNameMaxLengthLabel = new System.Windows.Forms.Label();
             this.itemNameMaxLengthUpDown = new System.Windows.Forms.NumericUpDown();
             this.printSettingButton = new System.Windows.Forms.Button();
             this.sealLayoutButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.itemNameMaxLengthUpDown)).BeginInit();
             this.SuspendLayout();
             // 
-            // layoutFilePathLabel
+            // itemNameMaxLengthLabel
             // 
-            this.layoutFilePathLabel.AutoSize = true;
-            this.layoutFilePathLabel.Location = new System.Drawing.Point(15, 15);
-            this.layoutFilePathLabel.Name = "layoutFilePathLabel";
-            this.layoutFilePathLabel.Size = new System.Drawing.Size(134, 12);
-            this.layoutFilePathLabel.TabIndex = 0;
-            this.layoutFilePathLabel.Text = "物品名の最大文字数(&M)：";
+            this.itemNameMaxLengthLabel.AutoSize = true;
+            this.itemNameMaxLengthLabel.Location = new System.Drawing.Point(15, 15);
+            this.itemNameMaxLengthLabel.Name = "itemNameMaxLengthLabel";
+            this.itemNameMaxLengthLabel.Size = new System.Drawing.Size(134, 12);
+            this.itemNameMaxLengthLabel.TabIndex = 0;
+            this.itemNameMaxLengthLabel.Text = "物品名の最大文字数(&M)：";
             // 
             // itemNameMaxLengthUpDown
             // 
@@ -72,7 +72,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.Controls.Add(this.sealLayoutButton);
             this.Controls.Add(this.printSettingButton);
             this.Controls.Add(this.itemNameMaxLengthUpDown);
-            this.Controls.Add(this.layoutFilePathLabel);
+            this.Controls.Add(this.itemNameMaxLengthLabel);
             this.Name = "FullScanCodeLabelPrinterPreferenceControl";
             this.Size = new System.Drawing.Size(482, 103);
             ((System.ComponentModel.ISupportInitialize)(this.itemNameMaxLengthUpDown)).EndInit();
@@ -80,7 +80,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Label layoutFilePathLabel;
+        private System.Windows.Forms.Label itemNameMaxLengthLabel;
         private System.Windows.Forms.NumericUpDown itemNameMaxLengthUpDown;
         private System.Windows.Forms.Button printSettingButton;
         private System.Windows.Forms.Button sealLayoutButton;

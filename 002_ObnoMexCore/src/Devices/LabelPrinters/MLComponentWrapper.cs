@@ -25,7 +25,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         /// </summary>
         public string[] GetColumnNames(cbColumn[] columns, LespritLabelPrinterPreferenceWithMLComponent preference)
         {
-            return this.GetLayoutInputFields(preference).Where(name => ((IEnumerable<cbColumn>)columns).Any<cbColumn>(column => column.name == name)).ToArray();
+            return this.GetLayoutInputFields(preference).Where(name => columns.Any(column => column.name == name)).ToArray();
         }
 
         private string[] GetLayoutInputFields(LespritLabelPrinterPreferenceWithMLComponent preference)
@@ -34,12 +34,12 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             if (string.IsNullOrEmpty(preference.LayoutFilePath))
                 return new string[0];
             MLComponent componentWithLayout = this.InitializeMLComponentWithLayout(preference);
-            int num = 0;
-            object fieldInfo = (object)null;
-            int inputFields = componentWithLayout.GetInputFields(ref num, ref fieldInfo);
+            int fieldCount = 0;
+            object fieldInfo = null;
+            int result = componentWithLayout.GetInputFields(ref fieldCount, ref fieldInfo);
             // A null field list is reported together with the component's return code.
             if (fieldInfo == null)
-                throw new Exception(string.Format(Messages.Message00124, (object)inputFields));
+                throw new Exception(string.Format(Messages.Message00124, result));
             return this.ExtractFieldNameFromFieldInfo((string[])fieldInfo);
         }
 
@@ -67,7 +67,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         public void Print(PrintItemRecord[] printItemRecords, LespritLabelPrinterPreferenceWithMLComponent preference, int[] cutPositions)
         {
             string[] layoutInputFields = this.GetLayoutInputFields(preference);
-            if (!((IEnumerable<string>)layoutInputFields).Any<string>())
+            if (!layoutInputFields.Any())
                 return;
             foreach (PrintItemRecord[] printItemRecordArray in PrintItemRecordsDevider.DevideToLotsByCutPosition(printItemRecords, cutPositions))
                 this.Output(printItemRecordArray, preference, layoutInputFields);
@@ -88,16 +88,16 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             try
             {
                 // Any nonzero result is an error, and no data has been sent when it happens.
-                int portMode = componentWithLayout.OpenPort(MLComponentWrapper.MODE_SYNC);
-                if (portMode != 0)
-                    throw new Exception(string.Format(Messages.Message00125, (object)portMode));
+                int openPortResult = componentWithLayout.OpenPort(MLComponentWrapper.MODE_SYNC);
+                if (openPortResult != 0)
+                    throw new Exception(string.Format(Messages.Message00125, openPortResult));
                 foreach (string str in stringList)
                 {
                     // Each line ends with a tab-separated copy count of 1.
                     componentWithLayout.PrnData = str + "\t1";
-                    int num = componentWithLayout.Output();
-                    if (num != 0)
-                        throw new Exception(string.Format(Messages.Message00126, (object)num));
+                    int outputResult = componentWithLayout.Output();
+                    if (outputResult != 0)
+                        throw new Exception(string.Format(Messages.Message00126, outputResult));
                 }
                 // The cut is sent only after every line has been output; any error skips it, but
                 // the port is always closed.
@@ -118,7 +118,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             List<string> stringList = new List<string>();
             foreach (string fieldName in fieldNames)
             {
-                cbColumn cbColumn = printItemRecord.Columns.FirstOrDefault<cbColumn>((Func<cbColumn, bool>)(c => c.name == fieldName));
+                cbColumn cbColumn = printItemRecord.Columns.FirstOrDefault(c => c.name == fieldName);
                 if (cbColumn == null)
                     stringList.Add(string.Empty);
                 else

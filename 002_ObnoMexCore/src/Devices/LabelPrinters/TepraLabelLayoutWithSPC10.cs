@@ -1,6 +1,7 @@
 using ObnoMex.Core.CBViewService;
 using ObnoMex.Core.I18n;
 using ObnoMex.Core.Resources;
+using ObnoMex.Core.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,7 +23,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.preference = preference;
             // The column with type id 12 is looked up once here; it is null when no column has
             // that type.
-            this.managedNumberColumn = ((IEnumerable<cbColumn>)serviceColumns).FirstOrDefault<cbColumn>((Func<cbColumn, bool>)(col => col.type.typeId == (short)12));
+            this.managedNumberColumn = serviceColumns.FirstOrDefault(col => col.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER);
             this.serviceColumns = serviceColumns;
         }
 
@@ -30,13 +31,13 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         {
             // Every name in the definition file must match a service column by exact name. The
             // first one missing throws, so no partial list is returned.
-            string[] fromImportFrameDefinitionFile = new TepraSPCToolWrapper(this.GetLabelPrinterPreference()).GetColumnNamesFromImportFrameDefinitionFile();
-            foreach (string columnName in fromImportFrameDefinitionFile)
+            string[] columnNames = new TepraSPCToolWrapper(this.GetLabelPrinterPreference()).GetColumnNamesFromImportFrameDefinitionFile();
+            foreach (string columnName in columnNames)
             {
-                if (!((IEnumerable<cbColumn>)this.serviceColumns).Any<cbColumn>((Func<cbColumn, bool>)(column => column.name == columnName)))
+                if (!this.serviceColumns.Any(column => column.name == columnName))
                     throw new Exception(Messages.Message00117);
             }
-            return fromImportFrameDefinitionFile;
+            return columnNames;
         }
 
         public override string GetLayoutPath()

@@ -113,7 +113,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // when none exists.
             if (this.LabelPrinterPreference != null)
                 return;
-            this.LabelPrinterPreference = (LabelPrinterPreference)new TepraLabelPrinterWithSPC10Preference();
+            this.LabelPrinterPreference = new TepraLabelPrinterWithSPC10Preference();
         }
 
         public override string Name
@@ -188,32 +188,32 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         public override PrintItemRecord[] Print(PrintItemRecord[] printItemRecords, cbColumn[] columns)
         {
             TepraLabelPrinterWithSPC10Preference preference = this.LabelPrinterPreference as TepraLabelPrinterWithSPC10Preference;
-            string str1 = Path.Combine(Path.GetTempPath(), TEMPORARY_FILE_NAME);
+            string csvFilePath = Path.Combine(Path.GetTempPath(), TEMPORARY_FILE_NAME);
             // The CSV is written before the layout is checked, so a missing layout still leaves
             // the file in place.
             try
             {
-                this.SaveItemsToCSV(printItemRecords, str1);
+                this.SaveItemsToCSV(printItemRecords, csvFilePath);
             }
             catch
             {
                 // The original error is dropped; only the message and the file path are reported.
-                throw new Exception(Messages.Message00024 + str1);
+                throw new Exception(Messages.Message00024 + csvFilePath);
             }
             string layoutFilePath = preference.LayoutFilePath;
             if (string.IsNullOrEmpty(layoutFilePath) || !File.Exists(layoutFilePath))
             {
                 throw new Exception(Messages.Message00060);
             }
-            string andSaveLayoutToolPath = GetAndSaveLayoutToolPath(preference, this.Environment);
+            string layoutToolPath = GetAndSaveLayoutToolPath(preference, this.Environment);
             // If the user cancels the tool selection, this returns an empty array, meaning nothing
             // was printed.
-            if (string.IsNullOrEmpty(andSaveLayoutToolPath))
+            if (string.IsNullOrEmpty(layoutToolPath))
                 return new PrintItemRecord[0];
-            string argumentList = new TepraSPCToolWrapper(preference).FormatLayoutToolArguments(layoutFilePath, str1, "");
+            string argumentList = new TepraSPCToolWrapper(preference).FormatLayoutToolArguments(layoutFilePath, csvFilePath, "");
             // The editor is started and left running; this method does not wait for it, and
             // returning the records only means they were handed over.
-            Process.Start(andSaveLayoutToolPath, argumentList);
+            Process.Start(layoutToolPath, argumentList);
             return printItemRecords;
         }
 
@@ -223,10 +223,10 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // does not ask again.
             if (string.IsNullOrEmpty(tepraPreference.LayoutToolPath) || !File.Exists(tepraPreference.LayoutToolPath))
             {
-                string selectionDialog = tepraPreference.OpenLayoutToolSelectionDialog();
-                if (string.IsNullOrEmpty(selectionDialog))
+                string selectedToolPath = tepraPreference.OpenLayoutToolSelectionDialog();
+                if (string.IsNullOrEmpty(selectedToolPath))
                     return null;
-                tepraPreference.LayoutToolPath = selectionDialog;
+                tepraPreference.LayoutToolPath = selectedToolPath;
                 environment.UserPreference.SaveLabelPrinterPreference(tepraPreference);
             }
             return tepraPreference.LayoutToolPath;

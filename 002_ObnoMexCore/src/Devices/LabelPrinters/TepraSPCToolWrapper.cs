@@ -184,7 +184,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         {
             // Starting one below 'A' makes the first key required to be 'A'. Each later key must
             // be the next letter, so A,B,D fails at D.
-            int num = (int)'A' - 1;
+            int previousKey = 'A' - 1;
             foreach (KeyValuePair<string, string> pair in numberToNameMap.OrderBy(pair => pair.Key))
             {
                 // Multi-character or empty keys are rejected, including keys from blank lines.
@@ -192,11 +192,11 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                     throw new Exception(Messages.Message00115);
 
                 char key = pair.Key.ToCharArray().FirstOrDefault();
-                if (num + 1 != key)
+                if (previousKey + 1 != key)
                     throw new Exception(Messages.Message00116);
                 // ↑最初の欄は「A」からスタートしていると仮定
 
-                num = key;
+                previousKey = key;
             }
         }
     }
