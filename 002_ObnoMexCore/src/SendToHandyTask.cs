@@ -42,8 +42,8 @@ namespace ObnoMex.Core
             // handheld never gets a stale file.
             if (choiceListView != null)
             {
-                var view = new ChoiceListViewHelper();
-                lines = view.GetItemStrings(choiceListView);
+                var helper = new ChoiceListViewHelper();
+                lines = helper.GetItemStrings(choiceListView);
             }
 
             var masterFile = new MasterFile(baseDir, filename);

@@ -185,8 +185,8 @@ namespace ObnoMex.Core.Environment
                 // Any failure, such as invalid Base64, another user's data or corrupted bytes, is
                 // swallowed and returns an empty string, which callers treat the same as no
                 // password.
-                var encryptedValueBase64 = Convert.FromBase64String(encryptedValue);
-                var decrypt = ProtectedData.Unprotect(encryptedValueBase64, entropy, DataProtectionScope.CurrentUser);
+                var encryptedBytes = Convert.FromBase64String(encryptedValue);
+                var decrypt = ProtectedData.Unprotect(encryptedBytes, entropy, DataProtectionScope.CurrentUser);
                 return Encoding.UTF8.GetString(decrypt);
             } catch (Exception) {
                 return string.Empty;

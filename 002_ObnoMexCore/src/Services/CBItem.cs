@@ -36,17 +36,17 @@ namespace ObnoMex.Core.Services
         /// </summary>
         public string GetFullManagedNumber(string separator)
         {
-            var id = GetFirstCellValueByType(CBEEConstants.CBType.MANAGED_NUMBER);
-            if (string.IsNullOrEmpty(id))
+            var managedNumber = GetFirstCellValueByType(CBEEConstants.CBType.MANAGED_NUMBER);
+            if (string.IsNullOrEmpty(managedNumber))
             {
                 return null;
             }
             var branch = GetFirstCellValueByType(CBEEConstants.CBType.BRANCH);
             if (string.IsNullOrEmpty(branch))
             {
-                return id;
+                return managedNumber;
             }
-            return id + separator + branch;
+            return managedNumber + separator + branch;
         }
 
         /// <summary>

@@ -119,22 +119,22 @@ namespace ObnoMex.Core.Devices.HandyTerminals
 
         private void EnqueueRemoveFileEvents(int removeFileNum)
         {
-            long p = 0;
+            long size = 0;
             string path = string.Empty;
             System.DateTime dt = System.DateTime.Now;
             for (int i = 0; i < removeFileNum; i++)
             {
-                if (CommClient.FindFileNext(ref p, ref path, ref dt) == true)
+                if (CommClient.FindFileNext(ref size, ref path, ref dt) == true)
                 {
                     // Spaces are stripped from the device's reported name before it is used as a
                     // delete path.
-                    var path1 = path.Replace(" ", string.Empty);
-                    if(CanDeleteFile(path1))
+                    var remotePath = path.Replace(" ", string.Empty);
+                    if(CanDeleteFile(remotePath))
                     {
                         eventQueue.Enqueue(new CommClientEvent
                         {
                             Operation = CommClientEvent.Event.RemoveFile,
-                            RemoteFilePath = path1,
+                            RemoteFilePath = remotePath,
                         });
                     }
                 }
