@@ -56,7 +56,7 @@ namespace ObnoMex.LayerBarcode.Forms
             var columns = new List<cbColumn>();
             columns.AddRange(environment.ViewColumns);
 
-            var managedNumberColumn = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == 12);
+            var managedNumberColumn = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER);
 
             if (managedNumberColumn != null)
             {
@@ -70,7 +70,7 @@ namespace ObnoMex.LayerBarcode.Forms
                     {
                         name = storedColumnName,
                         // Set string type
-                        type = new cbType() { typeId = 2 },
+                        type = new cbType() { typeId = CBEEConstants.CBType.TEXT },
                         viewId = managedNumberColumn.viewId,
                         columnId = layerBarcodeColumnId
                     };

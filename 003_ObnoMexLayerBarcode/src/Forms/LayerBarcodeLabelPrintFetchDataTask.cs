@@ -66,7 +66,7 @@ namespace ObnoMex.LayerBarcode.Forms
         {
             // Looks for the managed number column among the view's columns, as the controller does,
             // so the prefixed values are added even when the label layout names only the derived column.
-            var managedNumberColumn = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == 12);
+            var managedNumberColumn = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER);
             if (managedNumberColumn == null)
             {
 

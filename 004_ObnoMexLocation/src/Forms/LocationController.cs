@@ -38,7 +38,7 @@ namespace ObnoMex.Location.Forms
             var ids = itemCategory.itemCategoryDefinition;
 
             // ビューのカラムに日時カラムが存在していない場合はエラー
-            if (!environment.ViewColumns.Any(col => col.type.typeId == 12))
+            if (!environment.ViewColumns.Any(col => col.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER))
             {
                 // This uses the same message as an unknown category column, so the text alone does
                 // not tell the two cases apart.

@@ -79,8 +79,8 @@ namespace ObnoMex.Location.Forms
             // The columns used for searching are found by type id (12 for the managed number, 9
             // for the branch number), while the columns written back are found by the "_c0"/"_c3"
             // id suffix. Either lookup can come back null if the view has no such column.
-            var managedNumberColumn = viewColumns.FirstOrDefault(col => col.type.typeId == 12);
-            var branchNumberColumn = viewColumns.FirstOrDefault(col => col.type.typeId == 9);
+            var managedNumberColumn = viewColumns.FirstOrDefault(col => col.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER);
+            var branchNumberColumn = viewColumns.FirstOrDefault(col => col.type.typeId == CBEEConstants.CBType.BRANCH);
 
             var managedNumberColumnForUpdate = viewColumns.FirstOrDefault(col => col.columnId.EndsWith("_c0"));
             var branchNumberColumnForUpdate = viewColumns.FirstOrDefault(col => col.columnId.EndsWith("_c3"));

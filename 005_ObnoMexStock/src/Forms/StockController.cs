@@ -74,7 +74,7 @@ namespace ObnoMex.Stock.Forms
         public void ValidateColumns()
         {
             StockPluginPreference preference = new StockPluginPreference(this.environment);
-            var columnExists = this.environment.ViewColumns.Where(col => col.type.typeId == 12).Any();
+            var columnExists = this.environment.ViewColumns.Where(col => col.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER).Any();
             if(!columnExists) 
             {
                 throw new Exception(Messages.Message00012);
@@ -82,7 +82,7 @@ namespace ObnoMex.Stock.Forms
 
             if(!string.IsNullOrEmpty(preference.GetStockTableBranchNumberColumnId())) 
             {
-                columnExists = this.environment.ViewColumns.Where(col => col.type.typeId == 9).Any();
+                columnExists = this.environment.ViewColumns.Where(col => col.type.typeId == CBEEConstants.CBType.BRANCH).Any();
                 if (!columnExists)
                 {
                     throw new Exception(Messages.Message00012);

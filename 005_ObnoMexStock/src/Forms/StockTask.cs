@@ -119,11 +119,11 @@ namespace ObnoMex.Stock.Forms
             // type id 12 and the branch number column by type id 9. If no column matches, the array
             // holds a null.
             var systemInfoCodeColumn = columns.FirstOrDefault(col => col.columnId.EndsWith("_c0"));
-            var managedNumberColumn = columns.FirstOrDefault(col => col.type.typeId == 12);
+            var managedNumberColumn = columns.FirstOrDefault(col => col.type.typeId == CBEEConstants.CBType.MANAGED_NUMBER);
             var stockItemColumn = columns.FirstOrDefault(col => col.columnId == this.preference.GetStockItemColumnId());
             cbColumn[] resultColumns = new[] { systemInfoCodeColumn, managedNumberColumn, stockItemColumn };
             // 管理番号の列があれば結果列に追加する
-            var branchNumberColumn = columns.FirstOrDefault(col => col.type.typeId == 9);
+            var branchNumberColumn = columns.FirstOrDefault(col => col.type.typeId == CBEEConstants.CBType.BRANCH);
             var branchNumberColumnId = string.Empty;
             if (branchNumberColumn != null)
             {

@@ -113,7 +113,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
             // The branch number column is picked by type id 9 and is optional; when absent the
             // results are ordered by the "c1" column alone.
-            cbColumn columnBranchNumber = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == 9);
+            cbColumn columnBranchNumber = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBEEConstants.CBType.BRANCH);
 
             var columns = new System.Collections.Generic.List<cbColumn>();
             columns.Add(columnManagedNumber);
