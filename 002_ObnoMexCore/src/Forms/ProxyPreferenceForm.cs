@@ -25,17 +25,16 @@ namespace ObnoMex.Core.Forms
 
             userPreference = UserPreference.Load();
 
-            // Method codes: 1 automatic, 2 direct, 3 manual. Any other stored value leaves every
-            // radio button unchecked.
+            // Any other stored value leaves every radio button unchecked.
             switch (userPreference.ProxyPreference.Method)
             {
-                case 1:
+                case ProxyPreference.AUTO:
                     proxyRadioButtonAuto.Checked = true;
                     break;
-                case 2:
+                case ProxyPreference.DIRECT:
                     proxyRadioButtonDirect.Checked = true;
                     break;
-                case 3:
+                case ProxyPreference.MANUAL:
                     proxyRadioButtonManual.Checked = true;
                     break;
                 default:
@@ -67,17 +66,17 @@ namespace ObnoMex.Core.Forms
             // clear them through ResetManual before saving.
             if (proxyRadioButtonAuto.Checked)
             {
-                userPreference.ProxyPreference.Method = 1;
+                userPreference.ProxyPreference.Method = ProxyPreference.AUTO;
                 userPreference.ProxyPreference.ResetManual();
             }
             else if (proxyRadioButtonDirect.Checked)
             {
-                userPreference.ProxyPreference.Method = 2;
+                userPreference.ProxyPreference.Method = ProxyPreference.DIRECT;
                 userPreference.ProxyPreference.ResetManual();
             }
             else if (proxyRadioButtonManual.Checked)
             {
-                userPreference.ProxyPreference.Method = 3;
+                userPreference.ProxyPreference.Method = ProxyPreference.MANUAL;
                 userPreference.ProxyPreference.Address = textAddress.Text;
                 // The 3128 is overwritten by TryParse, so it is never saved. An empty or
                 // unparsable port keeps whatever Port was already stored.

@@ -456,7 +456,7 @@ namespace ObnoMex.Core.Devices.HandyTerminals
                 Thread.Sleep(SEND_RETRY_INTERVAL);
             }
 
-            if (result != 0)
+            if (result != Er_NOERROR)
             {
                 throw new Exception(Messages.Message00121 + " Error code = " + result);
             }
