@@ -90,7 +90,7 @@ namespace ServiceStandIn
             {
                 if (request.HttpMethod != "POST") throw new SoapFault("only SOAP POST requests are served");
                 XDocument envelope;
-                using (var body = gzip ? (Stream)new GZipStream(request.InputStream, CompressionMode.Decompress) : request.InputStream)
+                using (var body = gzip ? new GZipStream(request.InputStream, CompressionMode.Decompress) : request.InputStream)
                     envelope = XDocument.Load(body);
                 var call = envelope.Root.Element(Soap + "Body")?.Elements().FirstOrDefault() ?? throw new SoapFault("no SOAP body");
                 var op = call.Name.LocalName;

@@ -176,12 +176,12 @@ namespace ObnoMex.Core.Forms
             if (GetSelectedLabelPrinterFromUserPreference() == null)
             {
                 // 印刷処理を行うが、ラベルプリンタの設定がされていない為、印字できません。
-                CBEEMessageBox.ShowInformation(Messages.Message00130, (System.Windows.Forms.IWin32Window)null);
+                CBEEMessageBox.ShowInformation(Messages.Message00130, null);
             }
             else if (string.IsNullOrEmpty(GetLabelLayout(environment.ViewColumns).GetLayoutPath()))
             {
                 // 出力レイアウトが選択されていない為、印刷できません。\r\nラベルプリンタ設定の出力レイアウトにて、印刷したい出力レイアウトを選択してください。
-                CBEEMessageBox.ShowInformation(Messages.Message00131, (System.Windows.Forms.IWin32Window)null);
+                CBEEMessageBox.ShowInformation(Messages.Message00131, null);
             }
         }
     }

@@ -86,7 +86,7 @@ namespace ObnoMex.LayerBarcode.Forms
                 };
                 // Copies each item and adds the cell to the copy, then rebuilds the
                 // PrintItemRecord so that PrintValues include the new column.
-                var itemRecord = new ItemRecord((ItemRecord)item);
+                var itemRecord = new ItemRecord(item);
                 itemRecord.AddCBCell(cell);
                 var printItem = new PrintItemRecord(itemRecord, labelPrintDataTable.Columns);
                 // The barcode holds the separator-prefixed number. For example, "#" with "A01"
@@ -103,7 +103,7 @@ namespace ObnoMex.LayerBarcode.Forms
 
         protected string GetManagedNumberValue(PrintItemRecord item, cbColumn managedNumberColumn)
         {
-            return ((ItemRecord)item).GetItemValueByColumnId(managedNumberColumn.columnId);
+            return item.GetItemValueByColumnId(managedNumberColumn.columnId);
         }
     }
 }

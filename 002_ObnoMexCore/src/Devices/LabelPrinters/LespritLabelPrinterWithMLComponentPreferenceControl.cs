@@ -35,11 +35,11 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // is built; it is not refreshed while the panel stays open.
             foreach (string installedPrinter in PrinterSettings.InstalledPrinters)
             {
-                this.comboBoxPrinterName.Items.Add((object)installedPrinter);
+                this.comboBoxPrinterName.Items.Add(installedPrinter);
             }
             // The printer box is a drop-down list, so a saved name that is no longer installed
             // matches no item and the box shows nothing selected.
-            this.comboBoxPrinterName.SelectedItem = (object)printerPreference.PrinterName;
+            this.comboBoxPrinterName.SelectedItem = printerPreference.PrinterName;
             // Earlier paths are offered as choices, but the box stays editable, so Text may hold a
             // path that is not in the list.
             this.comboBoxLayoutFile.Items.AddRange(printerPreference.LayoutFilePathConfigurationHistory.Values.ToArray<string>());
@@ -54,7 +54,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         public LabelPrinterPreference GetPreference()
         {
             this.printerPreference.LayoutFilePathConfigurationHistory.AddValue(this.comboBoxLayoutFile.Text);
-            return (LabelPrinterPreference)new LespritLabelPrinterPreferenceWithMLComponent()
+            return new LespritLabelPrinterPreferenceWithMLComponent()
             {
                 PrinterName = this.comboBoxPrinterName.Text,
                 LayoutFilePath = this.comboBoxLayoutFile.Text,
@@ -67,7 +67,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         {
             // The dialog opens at the current path and writes the chosen path back into the box,
             // which fires TextChanged validation.
-            OSHelper.GetPathWithFileDialog(LAYOUT_FILE_NAME_FILTER, Messages.Message00078, this.comboBoxLayoutFile.Text, (Action<string>)(path => this.comboBoxLayoutFile.Text = path));
+            OSHelper.GetPathWithFileDialog(LAYOUT_FILE_NAME_FILTER, Messages.Message00078, this.comboBoxLayoutFile.Text, path => this.comboBoxLayoutFile.Text = path);
         }
 
         private void manageLayoutButton_Click(object sender, EventArgs e)
@@ -110,7 +110,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 catch (Exception ex)
                 {
                     // A launch failure only shows a message, so the settings dialog stays usable.
-                    CBEEMessageBox.ShowError(ex.Message, (System.Windows.Forms.IWin32Window)null);
+                    CBEEMessageBox.ShowError(ex.Message, null);
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             // Until the form supplies a callback, edits are not validated.
             if (this.textFieldsValidatingCallback == null)
                 return;
-            FormHelper.ValidateFileField((System.Windows.Forms.Control)this.comboBoxLayoutFile, this.errorProvider, this.textFieldsValidatingCallback);
+            FormHelper.ValidateFileField(this.comboBoxLayoutFile, this.errorProvider, this.textFieldsValidatingCallback);
         }
 
         public void SetTextFieldsValidatingCallback(LabelPrintPreferenceForm.TextFieldsValidatingCallback textFieldsValidatingCallback)
@@ -139,7 +139,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
         private void InitializeComponent()
         {
-            this.components = (IContainer)new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.manageLayoutButton = new System.Windows.Forms.Button();
             this.layoutFileButton = new System.Windows.Forms.Button();
             this.comboBoxLayoutFile = new System.Windows.Forms.ComboBox();
@@ -179,7 +179,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.layoutFilePathLabel.Size = new System.Drawing.Size(103, 12);
             this.layoutFilePathLabel.TabIndex = 16;
             this.layoutFilePathLabel.Text = "レイアウトファイル(&L)：";
-            this.errorProvider.ContainerControl = (System.Windows.Forms.ContainerControl)this;
+            this.errorProvider.ContainerControl = this;
             this.comboBoxPrinterName.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.comboBoxPrinterName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxPrinterName.FormattingEnabled = true;
@@ -195,12 +195,12 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             this.printerNameLabel.Text = "プリンター名(&N)：";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add((System.Windows.Forms.Control)this.manageLayoutButton);
-            this.Controls.Add((System.Windows.Forms.Control)this.layoutFileButton);
-            this.Controls.Add((System.Windows.Forms.Control)this.comboBoxLayoutFile);
-            this.Controls.Add((System.Windows.Forms.Control)this.layoutFilePathLabel);
-            this.Controls.Add((System.Windows.Forms.Control)this.comboBoxPrinterName);
-            this.Controls.Add((System.Windows.Forms.Control)this.printerNameLabel);
+            this.Controls.Add(this.manageLayoutButton);
+            this.Controls.Add(this.layoutFileButton);
+            this.Controls.Add(this.comboBoxLayoutFile);
+            this.Controls.Add(this.layoutFilePathLabel);
+            this.Controls.Add(this.comboBoxPrinterName);
+            this.Controls.Add(this.printerNameLabel);
             this.Name = nameof(LespritLabelPrinterWithMLComponentPreferenceControl);
             this.Size = new System.Drawing.Size(482, 103);
             ((ISupportInitialize)this.errorProvider).EndInit();
