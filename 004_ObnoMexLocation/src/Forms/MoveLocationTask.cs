@@ -272,8 +272,7 @@ namespace ObnoMex.Location.Forms
 
             // A new item is built instead of changing the cell array in place; locked is copied
             // across, although the caller has already skipped locked items.
-            var newItem = new cbItem() { id = item.id, cells = cbCells.ToArray(), decoration = item.decoration, locked = item.locked };
-            return newItem;
+            return new cbItem() { id = item.id, cells = cbCells.ToArray(), decoration = item.decoration, locked = item.locked };
         }
 
         /// <summary>
@@ -287,8 +286,7 @@ namespace ObnoMex.Location.Forms
         protected cbItem RemoveCellsExceptForIdAndLayersAndOptionalColumns(cbItem item, itemCategory itemCategoryForLocation, cbColumn locationReadTimestampColumn, cbColumn locationReadUserColumn)
         {
             var cells = item.cells.Where(c => this.IsUpdatingCell(c, itemCategoryForLocation, locationReadTimestampColumn, locationReadUserColumn)).ToArray();
-            var newItem = new cbItem() { id = item.id, cells = cells, decoration = item.decoration, locked = item.locked };
-            return newItem;
+            return new cbItem() { id = item.id, cells = cells, decoration = item.decoration, locked = item.locked };
         }
 
         protected bool IsUpdatingCell(cbCell cell, itemCategory itemCategoryForLocation, cbColumn locationReadTimestampColumn, cbColumn locationReadUserColumn)
@@ -326,9 +324,7 @@ namespace ObnoMex.Location.Forms
             // preferences in ReplaceFromInventoryRecord.
             var cbCell_c4 = new cbCell() { columnId = "c4", value = userName };
             var cbCell_c5 = new cbCell() { columnId = "c5", value = formatedDate };
-            var history = new history() { cells = new cbCell[] { cbCell_c4, cbCell_c5 } };
-
-            return history;
+            return new history() { cells = new cbCell[] { cbCell_c4, cbCell_c5 } };
         }
 
         /// <summary>
@@ -412,14 +408,13 @@ namespace ObnoMex.Location.Forms
         /// <returns>検索条件</returns>
         protected searchCondition CreateEqualsSearchCondition(cbColumn column, string[] texts)
         {
-            var condition = new searchCondition()
+            return new searchCondition()
             {
                 column = column,
                 @operator = CBEEConstants.Operator.EQUALS,
                 operatorSpecified = true,
                 values = texts
             };
-            return condition;
         }
 
         /// <summary>
@@ -441,12 +436,11 @@ namespace ObnoMex.Location.Forms
         /// <returns>検索条件</returns>
         protected searchQuery CreateSearchQuery(cbColumn[] columns, searchCondition[] conditions)
         {
-            var searchQuery = new searchQuery()
+            return new searchQuery()
             {
                 columns = columns,
                 conditions = conditions
             };
-            return searchQuery;
         }
 
         /// <summary>
@@ -463,9 +457,7 @@ namespace ObnoMex.Location.Forms
             var serviceClient = new ServiceClient(base.Environment.CBLaunchFile.SessionId, base.Environment.CBLaunchFile.Url, base.Environment.UserPreference.ProxyPreference);
 
             var pelnoniaItemCategories = serviceClient.GetItemCategories(base.Environment.CBLaunchFile.ViewId);
-            var itemCategory = pelnoniaItemCategories.FirstOrDefault(cat => cat.id == itemCategoryTreeId);
-
-            return itemCategory;
+            return pelnoniaItemCategories.FirstOrDefault(cat => cat.id == itemCategoryTreeId);
         }
     }
 }

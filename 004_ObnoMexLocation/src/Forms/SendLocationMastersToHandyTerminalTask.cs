@@ -164,9 +164,7 @@ namespace ObnoMex.Location.Forms
             var locationPluginPref = new LocationPluginPreference(base.Environment);
 
             var pelnoniaItemCategories = serviceClient.GetItemCategories(base.Environment.CBLaunchFile.ViewId);
-            var itemCategory = pelnoniaItemCategories.FirstOrDefault(cat => cat.id == locationPluginPref.GetItemCategoryIdForLocation());
-
-            return itemCategory;
+            return pelnoniaItemCategories.FirstOrDefault(cat => cat.id == locationPluginPref.GetItemCategoryIdForLocation());
         }
 
         /// <summary>
@@ -178,8 +176,7 @@ namespace ObnoMex.Location.Forms
             var serviceClient = new ServiceClient(base.Environment.CBLaunchFile.SessionId, base.Environment.CBLaunchFile.Url, base.Environment.UserPreference.ProxyPreference);
             var locationPluginPref = new LocationPluginPreference(base.Environment);
 
-            var tree = serviceClient.GetItemCategoryTree(locationPluginPref.GetItemCategoryIdForLocation(), base.Environment.CBLaunchFile.ViewId);
-            return tree;
+            return serviceClient.GetItemCategoryTree(locationPluginPref.GetItemCategoryIdForLocation(), base.Environment.CBLaunchFile.ViewId);
         }
 
         /// <summary>

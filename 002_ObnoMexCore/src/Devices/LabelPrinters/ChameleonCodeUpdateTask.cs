@@ -93,9 +93,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
             searchQuery searchQuery = CreateCCIDQuery();
 
             // Passes -1 and 0 as pager arguments to SearchItemsWithPager for this view.
-            view view = serviceClient.SearchItemsWithPager(environment.CBLaunchFile.ViewId, searchQuery, -1, 0);
-
-            return view;
+            return serviceClient.SearchItemsWithPager(environment.CBLaunchFile.ViewId, searchQuery, -1, 0);
         }
 
         internal searchQuery CreateCCIDQuery()
@@ -123,13 +121,11 @@ namespace ObnoMex.Core.Devices.LabelPrinters
                 columns.Add(columnBranchNumber);
             }
 
-            searchQuery query = new searchQuery
+            return new searchQuery
             {
                 columns = new cbColumn[] { columnItemId, columnChameleonCode },
                 orderBy = columns.ToArray()
             };
-
-            return query;
         }
 
         internal void UpdateItemsForCCID(view view)

@@ -43,17 +43,16 @@ namespace ObnoMex.Core.Devices.TackSeal
             float fCellSize2 = fCellSize * 2.6377902f;
 
             //データ量チェック
-            string cc_str = code;
             // Input must be exactly 27 symbols and cells at least one unit; otherwise null is
             // returned rather than an image.
-            if (cc_str.Length != 27 || fCellSize2 < 1f)
+            if (code.Length != 27 || fCellSize2 < 1f)
             {
                 return null;
             }
 
             //基本設定値
             int iColCount = this.m_codeinfo.ColCount;
-            // The loops index cc_str by row and column, so ColCount × RowCount must not exceed 27
+            // The loops index code by row and column, so ColCount × RowCount must not exceed 27
             // or indexing throws.
             int iRowCount = this.m_codeinfo.RowCount;
 
@@ -108,7 +107,7 @@ namespace ObnoMex.Core.Devices.TackSeal
                         Color colColor;
                         // Symbols are read in row-major order; any character other than 0, 1 or 2
                         // is drawn white.
-                        switch (cc_str[(y * iColCount) + x])
+                        switch (code[(y * iColCount) + x])
                         {
                             case '0':
                                 colColor = Color.FromArgb(0, 179, 255);
