@@ -149,7 +149,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
 
             // Keys are single letters after validation, so ordinal order matches column order A,
             // B, C.
-            return numberToNameMap.OrderBy(pair1 => pair1.Key).Select(pair2 => pair2.Value).ToArray();
+            return numberToNameMap.OrderBy(pair => pair.Key).Select(pair => pair.Value).ToArray();
         }
 
         /// <summary>
