@@ -92,6 +92,13 @@ namespace ObnoMex
             {
                 urlSchemeURL = urlSchemeURL.Remove(0, URL_SCHEME.Length);
             }
+
+            // Only a launch file served over HTTP or HTTPS is downloaded; a file, share or FTP address is refused.
+            Uri uri = new Uri(urlSchemeURL);
+            if (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps)
+            {
+                throw new NotSupportedException(urlSchemeURL);
+            }
                 
             String localPath = Path.GetTempFileName();
 
