@@ -327,7 +327,7 @@ namespace ObnoMex.Core.Devices.LabelPrinters
         /// <param name="nameLen">モジュールについての名称長さ</param>
         /// <returns>int型の値。負の場合エラー。</returns>
         [DllImport(DLL_NAME, EntryPoint = "FSE_getEncoderName")]
-        public static extern int FSE_getEncoderName([MarshalAs(UnmanagedType.LPStr)] string name, int nameLen);     // モジュール名の取得
+        public static extern int FSE_getEncoderName([MarshalAs(UnmanagedType.LPStr)] System.Text.StringBuilder name, int nameLen);     // モジュール名の取得
 
         // 古い定義用
         public struct FSE_CodeBinary
