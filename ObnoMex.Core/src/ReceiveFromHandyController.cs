@@ -159,13 +159,16 @@ namespace ObnoMex.Core
                 data.Append(",");
             }
 
-            // Throws if the view has no timestamp column, or if FindUsageColumn finds no column
-            // for the configured id.
+            // Throws if the view has no timestamp column. When FindUsageColumn finds no column for
+            // the configured id (or none is configured), the usage header cell is left empty.
             var column = environment.ViewColumns.FirstOrDefault(c => c.type.typeId == CBEEConstants.CBType.TIMESTAMP);
             data.Append(column.columnId);
             data.Append(",");
             var usageColumn = FindUsageColumn();
-            data.Append(usageColumn.columnId);
+            if (usageColumn != null)
+            {
+                data.Append(usageColumn.columnId);
+            }
 
             data.Append(System.Environment.NewLine);
 

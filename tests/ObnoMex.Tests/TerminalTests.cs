@@ -153,6 +153,27 @@ namespace ObnoMex.Tests
             Assert.True(File.Exists(terminal == Bht1200 ? Path.Combine(saveFolder, "BHT1200", "tanalog.txt") : Path.Combine(saveFolder, "65535", "tanalog.txt")));
         }
 
+        [Fact]
+        public void RegisterWithoutAUsageColumnLeavesItsHeaderCellEmpty()
+        {
+            UseTerminal(Bht1200);
+            File.WriteAllText(Path.Combine(BhtFlash(), "tanalog.txt"), "20250110,0930,15,BHT-01,山田 太郎,本社ビル,1F,総務部,A0002-1,,東和電機,10\r\n", Encoding.Default);
+            int uploads = standIn.State()["uploads"].Count();
+            var environment = standIn.Environment("receive_tana_data");
+            environment.ApplicationPreference.PutConfigurationValue(ApplicationPreference.BRILAREX_CONFIGURATION_PREFIX + "inventoryUsageStatusColumnId", "");
+            using (var dialogs = new Dialogs())
+            using (Form form = new MainFormSelector().SelectLaunchForm(environment))
+            {
+                form.Show();
+                Ui.Get<Button>(form, "receiveButton").PerformClick();
+                Ui.Get<Button>(form, "registerButton").PerformClick();
+                Assert.Equal(new[] { Message("Message00037") }, dialogs.Messages);
+            }
+            var uploaded = standIn.State()["uploads"].Select(u => (string)u).Skip(uploads).Single();
+            Assert.Equal(new[] { ",,,,,t1_c5,t1_c6,t1_c7,t1_c15,t1_c9,t1_c12,", "20250110,0930,15,BHT-01,山田 太郎,本社ビル,1F,総務部,東和電機,10,A0002-1," },
+                File.ReadAllLines(Path.Combine(standIn.Dir("service"), uploaded), Encoding.UTF8));
+        }
+
         [Theory]
         [InlineData(Bht1200, "Message00095")]
         [InlineData(Bt1000, "Message00010")]
