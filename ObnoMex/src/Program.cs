@@ -105,7 +105,7 @@ namespace ObnoMex
             using (WebClient client = new WebClient())
             {
                 client.Headers[HttpRequestHeader.UserAgent] = UserAgentMessageInspector.GetUserAgent();
-                client.DownloadFile(urlSchemeURL, localPath);
+                client.DownloadFile(uri, localPath);
             }
 
             return localPath;
